@@ -1,0 +1,7 @@
+namespace CommonResources
+{
+    public interface IConfiguration
+    {
+        void RestoreSettings();
+    }
+}

@@ -1,0 +1,8 @@
+namespace CommonResources
+{
+    public interface IConsole
+    {
+        string Extension { get; }
+        void Open(string filename);
+    }
+}

@@ -1,0 +1,7 @@
+namespace CommonResources.Services
+{
+    public interface ILanguageDialogService
+    {
+        void ShowDialog();
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+
+namespace CalculationCore
+{
+    public class ExcelFunctions
+    {
+        public static double RoundUp(double number, int digits)
+        {
+            var d = Math.Pow(10, digits);
+            // Rounds away from minus infinity. Example: RoundUp(1.231, 2) gives 1.24.
+            var tmp2 = Math.Ceiling(number * d) / d;
+
+            return tmp2;
+        }
+
+        public static double RoundDown(double number, int digits)
+        {
+            double delta = double.Parse("5E-" + (digits + 1).ToString(), System.Globalization.NumberStyles.AllowExponent);
+            // The decimal cast avoids binary rounding artefacts and throws OverflowException for
+            // magnitudes beyond decimal's range.
+            double result = (double)Math.Round((decimal)(Math.Abs(number) - delta), digits, MidpointRounding.AwayFromZero);
+            return number < 0 ? -result : result;
+        }
+
+        public static int Even(double number)
+        {
+            // Rounds the magnitude up to the next even integer, keeping the sign. Zero gives 0.
+            int temp = (int)(Math.Ceiling(Math.Abs(number) / 2.0)) * 2;
+            return (number > 0 ? temp : -temp);
+        }
+
+        public static int Odd(double number)
+        {
+            int temp = ((int)(Math.Ceiling(Math.Abs(number)) / 2.0)) * 2 + 1;
+
+            return (number > 0 ? temp : -temp);
+        }
+    }
+}
