@@ -29,7 +29,7 @@ namespace Climate.Core
             }
         }
 
-        private double _atmosphericPressure;
+        private double _atmosphericPressure = Mollier.GetAirPressure(0);
         public double AtmosphericPressure => _atmosphericPressure;
         
         protected void OnPropertyChanged([CallerMemberName] string propertyName = null)

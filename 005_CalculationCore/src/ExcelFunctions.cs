@@ -33,7 +33,7 @@ namespace CalculationCore
         {
             int temp = ((int)(Math.Ceiling(Math.Abs(number)) / 2.0)) * 2 + 1;
 
-            return (number > 0 ? temp : -temp);
+            return (number >= 0 ? temp : -temp);
         }
     }
 }

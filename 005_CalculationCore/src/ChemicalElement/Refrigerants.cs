@@ -5,7 +5,7 @@ namespace CalculationCore.ChemicalElement
     /// refrigerant_NIST_REFPROP_V9.Refrigerant, so callers get the same instance that class exposes
     /// rather than a new one.
     /// </summary>
-    public static class Refrigerants
+    public static partial class Refrigerants
     {
         /// <summary>
         /// These are static readonly fields, not properties, so they are read once during type

@@ -1,6 +1,4 @@
-using CalculationCore.Database;
 using CalculationCore.Localization;
-using CalculationCore.Utils;
 using Localization.Controllers;
 using Newtonsoft.Json;
 using System;
