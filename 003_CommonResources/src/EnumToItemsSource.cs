@@ -5,14 +5,25 @@ using System.Linq;
 namespace CommonResources
 {
     using System;
+    using System.Globalization;
     using System.Reflection;
+    using System.Windows.Data;
     using System.Windows.Markup;
 
     /// <summary>
-    /// Provides the values of a given enumeration Type as an items source.
+    /// Provides the values of a given enumeration Type as an items source, either as a markup
+    /// extension or as a converter of a bound enumeration Type.
     /// </summary>
-    public class EnumToItemsSource : MarkupExtension
+    public class EnumToItemsSource : MarkupExtension, IValueConverter
     {
+        /// <summary>
+        /// Without a type the extension provides itself, so it can be declared as a converter
+        /// resource.
+        /// </summary>
+        public EnumToItemsSource()
+        {
+        }
+
         /// <summary>
         /// type must be an enum type; Enum.GetValues throws for any other type.
         /// </summary>
@@ -29,6 +40,11 @@ namespace CommonResources
         /// </returns>
         public override object ProvideValue(IServiceProvider serviceProvider)
         {
+            if (_type == null)
+            {
+                return this;
+            }
+
             // Yields lazy anonymous items whose Value and Name match the ComboBoxes'
             // SelectedValuePath and DisplayMemberPath. Order follows Enum.GetValues, which sorts
             // by underlying value.
@@ -64,6 +80,16 @@ namespace CommonResources
 
             // Fallback on the Enum
             return value.ToString() ?? string.Empty;
+        }
+
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            return new EnumToItemsSource((Type)value).ProvideValue(null);
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            throw new NotSupportedException();
         }
 
         private Type _type;

@@ -21,7 +21,7 @@ namespace CommonResources
             if (digits >= 0)
             {
                 double factor = double.Parse("5E-" + (digits + 1), System.Globalization.NumberStyles.AllowExponent );
-                double tmp = Math.Round(Math.Abs(number + factor), digits, MidpointRounding.ToEven);
+                double tmp = Math.Round(Math.Abs(number) + factor, digits, MidpointRounding.ToEven);
                 return number < 0 ? -tmp : tmp;
             }
             else
@@ -51,7 +51,7 @@ namespace CommonResources
             // Subtracts half a unit, then rounds. Example with digits 2: 1.239 becomes 1.234, then
             // 1.23. The decimal Math.Round accepts digits from 0 to 28 only.
             double factor = double.Parse("5E-" + (digits + 1), System.Globalization.NumberStyles.AllowExponent); 
-            double tmp = (double)Math.Round((decimal)Math.Abs(number - factor), digits, MidpointRounding.AwayFromZero);
+            double tmp = (double)Math.Round((decimal)(Math.Abs(number) - factor), digits, MidpointRounding.AwayFromZero);
             return number < 0 ? -tmp : tmp;
         }
 
@@ -67,7 +67,7 @@ namespace CommonResources
             // Takes the ceiling of the magnitude, then the next odd number at or above it: 3 gives
             // 3, 3.1 gives 5, and -2 gives -3.
             int tmp = (((int)(Math.Ceiling(Math.Abs(number))) / 2) * 2 + 1);
-            return number > 0.0 ? tmp : -tmp;
+            return number >= 0.0 ? tmp : -tmp;
         }
     }
 }

@@ -1,8 +1,0 @@
-namespace CommonResources
-{
-    public interface IConsole
-    {
-        string Extension { get; }
-        void Open(string filename);
-    }
-}
