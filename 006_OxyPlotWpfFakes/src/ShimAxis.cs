@@ -1,3 +1,5 @@
+using Microsoft.QualityTools.Testing.Fakes;
+
 namespace OxyPlot.Wpf.Fakes
 {
     /// <summary>Shim type for <see cref="OxyPlot.Wpf.Axis" />.</summary>
