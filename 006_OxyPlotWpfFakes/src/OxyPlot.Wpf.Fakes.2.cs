@@ -19,6 +19,7 @@ namespace OxyPlot.Wpf.Fakes
     using System.Windows.Media.TextFormatting;
     using System.Windows.Resources;
     using System.Windows.Threading;
+    using Microsoft.QualityTools.Testing.Fakes;
     using OxyPlot;
     
     

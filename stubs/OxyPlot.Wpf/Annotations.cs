@@ -43,6 +43,14 @@ namespace OxyPlot.Wpf
     public class ShapeAnnotation : Annotation
     {
     }
+
+    public class TextualAnnotation : Annotation
+    {
+    }
+
+    public class TextAnnotation : TextualAnnotation
+    {
+    }
 }
 
 namespace OxyPlot.Wpf.Annotations

@@ -27,4 +27,8 @@ namespace OxyPlot.Wpf
     public class LogarithmicAxis : Axis
     {
     }
+
+    public class MagnitudeAxis : Axis
+    {
+    }
 }

@@ -5,7 +5,23 @@ using System.Windows.Controls;
 
 namespace OxyPlot.Wpf
 {
-    public class Plot : Control
+    public class PlotBase : Control
+    {
+    }
+
+    public class Plot : PlotBase
+    {
+    }
+
+    public class PlotView : PlotBase
+    {
+    }
+
+    public static class PlotCommands
+    {
+    }
+
+    public class TrackerControl : ContentControl
     {
     }
 
@@ -25,11 +41,31 @@ namespace OxyPlot.Wpf
     {
     }
 
+    public class OxyColorConverter
+    {
+    }
+
+    public static class ConverterExtensions
+    {
+    }
+
+    public static class MoreColors
+    {
+    }
+
+    public class DataPointExtension
+    {
+    }
+
     public class FlowDocumentReportWriter
     {
     }
 
     public static class ExporterExtensions
+    {
+    }
+
+    public class PngExporter
     {
     }
 

@@ -38,11 +38,19 @@ namespace OxyPlot.Wpf
     {
     }
 
+    public class DataPointSeries : XYAxisSeries
+    {
+    }
+
     public class HeatMapSeries : XYAxisSeries
     {
     }
 
     public class LinearBarSeries : XYAxisSeries
+    {
+    }
+
+    public class LineSeries : DataPointSeries
     {
     }
 
