@@ -23,10 +23,8 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            // The handler is read through the type name, so it is a static member. One assignment
-            // applies to every StubBarSeriesBase instance until it is set back to null. Copying it
-            // into f2 keeps the null check and the call on the same delegate.
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnMouseLeftButtonUpMouseButtonEventArgs;
+            // Copying the handler into f2 keeps the null check and the call on the same delegate.
+            f2 = this.OnMouseLeftButtonUpMouseButtonEventArgs;
             if ((f2 != null)) {
                 // The same args object is passed through. Anything the handler sets on it, such as
                 // Handled, is seen by the WPF routing that raised the event.
@@ -59,7 +57,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> f2;
             // Static like the other handlers, so a move handler set for one series also catches
             // moves on every other stub instance.
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnMouseMoveMouseEventArgs;
+            f2 = this.OnMouseMoveMouseEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -82,7 +80,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnMouseRightButtonDownMouseButtonEventArgs;
+            f2 = this.OnMouseRightButtonDownMouseButtonEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -106,7 +104,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnMouseRightButtonUpMouseButtonEventArgs;
+            f2 = this.OnMouseRightButtonUpMouseButtonEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -129,7 +127,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnMouseUpMouseButtonEventArgs;
+            f2 = this.OnMouseUpMouseButtonEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -153,7 +151,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> f2;
             // Null here, with ___callBase off, sends every wheel event to the instance behaviour.
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnMouseWheelMouseWheelEventArgs;
+            f2 = this.OnMouseWheelMouseWheelEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -177,7 +175,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewDragEnterDragEventArgs;
+            f2 = this.OnPreviewDragEnterDragEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -200,7 +198,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewDragLeaveDragEventArgs;
+            f2 = this.OnPreviewDragLeaveDragEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -223,7 +221,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewDragOverDragEventArgs;
+            f2 = this.OnPreviewDragOverDragEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -246,7 +244,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewDropDragEventArgs;
+            f2 = this.OnPreviewDropDragEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -269,7 +267,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewGiveFeedbackGiveFeedbackEventArgs;
+            f2 = this.OnPreviewGiveFeedbackGiveFeedbackEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -292,7 +290,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewGotKeyboardFocusKeyboardFocusChangedEventArgs;
+            f2 = this.OnPreviewGotKeyboardFocusKeyboardFocusChangedEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -316,7 +314,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewKeyDownKeyEventArgs;
+            f2 = this.OnPreviewKeyDownKeyEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -339,7 +337,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewKeyUpKeyEventArgs;
+            f2 = this.OnPreviewKeyUpKeyEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -362,7 +360,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewLostKeyboardFocusKeyboardFocusChangedEventArgs;
+            f2 = this.OnPreviewLostKeyboardFocusKeyboardFocusChangedEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -387,7 +385,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.Controls.Control), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseDoubleClickMouseButtonEventArgs;
+            f2 = this.OnPreviewMouseDoubleClickMouseButtonEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -410,7 +408,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseDownMouseButtonEventArgs;
+            f2 = this.OnPreviewMouseDownMouseButtonEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -433,7 +431,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseLeftButtonDownMouseButtonEventArgs;
+            f2 = this.OnPreviewMouseLeftButtonDownMouseButtonEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -456,7 +454,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseLeftButtonUpMouseButtonEventArgs;
+            f2 = this.OnPreviewMouseLeftButtonUpMouseButtonEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -470,7 +468,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         
         /// <summary>
         /// Preview moves come as often as plain moves. A handler set here does not affect
-        /// OnMouseMove, which reads its own static member.
+        /// OnMouseMove, which reads its own member.
         /// </summary>
         protected override void OnPreviewMouseMove(System.Windows.Input.MouseEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
@@ -479,7 +477,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseMoveMouseEventArgs;
+            f2 = this.OnPreviewMouseMoveMouseEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -502,7 +500,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseRightButtonDownMouseButtonEventArgs;
+            f2 = this.OnPreviewMouseRightButtonDownMouseButtonEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -525,7 +523,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseRightButtonUpMouseButtonEventArgs;
+            f2 = this.OnPreviewMouseRightButtonUpMouseButtonEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -548,7 +546,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseUpMouseButtonEventArgs;
+            f2 = this.OnPreviewMouseUpMouseButtonEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -573,7 +571,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> f2;
             // Null here, with ___callBase off, passes preview wheel events to the instance
             // behaviour, just as OnMouseWheel does.
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseWheelMouseWheelEventArgs;
+            f2 = this.OnPreviewMouseWheelMouseWheelEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;

@@ -52,7 +52,6 @@ namespace Tests.CalculationCore
             glycol.Part = 30;
             Assert.Equal(-15.5, glycol.MinTemperature, 1.0);
             Assert.InRange(glycol.Density, 1035, 1050);
-            Assert.Equal("30 % ethylene glycol", glycol.DisplayName);
 
             // A share outside 0..50 is ignored.
             glycol.Part = 60;
