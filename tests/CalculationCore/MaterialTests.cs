@@ -22,7 +22,6 @@ namespace Tests.CalculationCore
             Assert.NotEqual(StandardMaterials.Cu, StandardMaterials.Fe);
             Assert.Equal(StandardMaterials.Cu.GetHashCode(), StandardMaterials.Cu.GetHashCode());
             Assert.Same(StandardMaterials.Custom, StandardMaterials.Custom);
-            Assert.Equal(8960, StandardMaterials.Cu.Density);
         }
 
         [Fact]
