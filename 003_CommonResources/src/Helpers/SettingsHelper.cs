@@ -34,7 +34,7 @@ namespace CommonResources.Helpers
             {
                 splashScreen.Show(false, true);
                 int time = (int)settings["SplashScreenTime"];
-                Thread.Sleep(time * 1000);
+                Thread.Sleep(time);
                 splashScreen.Close(TimeSpan.Zero);
             }
         }
@@ -69,7 +69,7 @@ namespace CommonResources.Helpers
                 Task.Run(async () =>
                 {
                     int time = (int)settings["SplashScreenTime"];
-                    await Task.WhenAll(actionTask, Task.Delay(time * 1000));
+                    await Task.WhenAll(actionTask, Task.Delay(time));
                     Application.Current.Dispatcher.Invoke(() =>
                     {
                         splashScreen.Close(TimeSpan.Zero);
