@@ -23,8 +23,10 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            // Copying the handler into f2 keeps the null check and the call on the same delegate.
-            f2 = this.OnMouseLeftButtonUpMouseButtonEventArgs;
+            // The handler is read through the type name, so it is a static member. One assignment
+            // applies to every StubBarSeriesBase instance until it is set back to null. Copying it
+            // into f2 keeps the null check and the call on the same delegate.
+            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnMouseLeftButtonUpMouseButtonEventArgs;
             if ((f2 != null)) {
                 // The same args object is passed through. Anything the handler sets on it, such as
                 // Handled, is seen by the WPF routing that raised the event.
@@ -57,7 +59,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> f2;
             // Static like the other handlers, so a move handler set for one series also catches
             // moves on every other stub instance.
-            f2 = this.OnMouseMoveMouseEventArgs;
+            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnMouseMoveMouseEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -80,7 +82,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = this.OnMouseRightButtonDownMouseButtonEventArgs;
+            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnMouseRightButtonDownMouseButtonEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -104,7 +106,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = this.OnMouseRightButtonUpMouseButtonEventArgs;
+            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnMouseRightButtonUpMouseButtonEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -127,7 +129,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = this.OnMouseUpMouseButtonEventArgs;
+            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnMouseUpMouseButtonEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -151,7 +153,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> f2;
             // Null here, with ___callBase off, sends every wheel event to the instance behaviour.
-            f2 = this.OnMouseWheelMouseWheelEventArgs;
+            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnMouseWheelMouseWheelEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -175,7 +177,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> f2;
-            f2 = this.OnPreviewDragEnterDragEventArgs;
+            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewDragEnterDragEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -198,7 +200,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> f2;
-            f2 = this.OnPreviewDragLeaveDragEventArgs;
+            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewDragLeaveDragEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -221,7 +223,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> f2;
-            f2 = this.OnPreviewDragOverDragEventArgs;
+            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewDragOverDragEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -244,7 +246,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> f2;
-            f2 = this.OnPreviewDropDragEventArgs;
+            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewDropDragEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -267,7 +269,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs> f2;
-            f2 = this.OnPreviewGiveFeedbackGiveFeedbackEventArgs;
+            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewGiveFeedbackGiveFeedbackEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -290,7 +292,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> f2;
-            f2 = this.OnPreviewGotKeyboardFocusKeyboardFocusChangedEventArgs;
+            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewGotKeyboardFocusKeyboardFocusChangedEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -314,7 +316,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> f2;
-            f2 = this.OnPreviewKeyDownKeyEventArgs;
+            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewKeyDownKeyEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -337,7 +339,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> f2;
-            f2 = this.OnPreviewKeyUpKeyEventArgs;
+            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewKeyUpKeyEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -360,7 +362,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> f2;
-            f2 = this.OnPreviewLostKeyboardFocusKeyboardFocusChangedEventArgs;
+            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewLostKeyboardFocusKeyboardFocusChangedEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -385,7 +387,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.Controls.Control), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = this.OnPreviewMouseDoubleClickMouseButtonEventArgs;
+            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseDoubleClickMouseButtonEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -408,7 +410,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = this.OnPreviewMouseDownMouseButtonEventArgs;
+            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseDownMouseButtonEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -431,7 +433,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = this.OnPreviewMouseLeftButtonDownMouseButtonEventArgs;
+            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseLeftButtonDownMouseButtonEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -454,7 +456,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = this.OnPreviewMouseLeftButtonUpMouseButtonEventArgs;
+            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseLeftButtonUpMouseButtonEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -468,7 +470,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         
         /// <summary>
         /// Preview moves come as often as plain moves. A handler set here does not affect
-        /// OnMouseMove, which reads its own member.
+        /// OnMouseMove, which reads its own static member.
         /// </summary>
         protected override void OnPreviewMouseMove(System.Windows.Input.MouseEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
@@ -477,7 +479,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> f2;
-            f2 = this.OnPreviewMouseMoveMouseEventArgs;
+            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseMoveMouseEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -500,7 +502,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = this.OnPreviewMouseRightButtonDownMouseButtonEventArgs;
+            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseRightButtonDownMouseButtonEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -523,7 +525,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = this.OnPreviewMouseRightButtonUpMouseButtonEventArgs;
+            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseRightButtonUpMouseButtonEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -546,7 +548,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = this.OnPreviewMouseUpMouseButtonEventArgs;
+            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseUpMouseButtonEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;
@@ -571,7 +573,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> f2;
             // Null here, with ___callBase off, passes preview wheel events to the instance
             // behaviour, just as OnMouseWheel does.
-            f2 = this.OnPreviewMouseWheelMouseWheelEventArgs;
+            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseWheelMouseWheelEventArgs;
             if ((f2 != null)) {
                 f2(e);
                 return;

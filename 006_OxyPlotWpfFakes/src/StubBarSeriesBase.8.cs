@@ -22,7 +22,7 @@ namespace OxyPlot.Wpf.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(this.OnPreviewMouseRightButtonDown);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> @__testing__delegateInstance = this.OnPreviewMouseRightButtonDownMouseButtonEventArgs;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewMouseRightButtonDownMouseButtonEventArgs;
             if ((@__testing__delegateInstance != null))
             {
                 @__testing__delegateInstance(e);
@@ -47,7 +47,7 @@ namespace OxyPlot.Wpf.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(this.OnPreviewMouseRightButtonUp);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> @__testing__delegateInstance = this.OnPreviewMouseRightButtonUpMouseButtonEventArgs;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewMouseRightButtonUpMouseButtonEventArgs;
             if ((@__testing__delegateInstance != null))
             {
                 @__testing__delegateInstance(e);
@@ -72,7 +72,7 @@ namespace OxyPlot.Wpf.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(this.OnPreviewMouseUp);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> @__testing__delegateInstance = this.OnPreviewMouseUpMouseButtonEventArgs;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewMouseUpMouseButtonEventArgs;
             if ((@__testing__delegateInstance != null))
             {
                 @__testing__delegateInstance(e);
@@ -97,7 +97,7 @@ namespace OxyPlot.Wpf.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs>(this.OnPreviewMouseWheel);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> @__testing__delegateInstance = this.OnPreviewMouseWheelMouseWheelEventArgs;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewMouseWheelMouseWheelEventArgs;
             if ((@__testing__delegateInstance != null))
             {
                 @__testing__delegateInstance(e);
@@ -122,7 +122,7 @@ namespace OxyPlot.Wpf.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs>(this.OnPreviewQueryContinueDrag);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs> @__testing__delegateInstance = this.OnPreviewQueryContinueDragQueryContinueDragEventArgs;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewQueryContinueDragQueryContinueDragEventArgs;
             if ((@__testing__delegateInstance != null))
             {
                 @__testing__delegateInstance(e);
@@ -147,7 +147,7 @@ namespace OxyPlot.Wpf.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs>(this.OnPreviewStylusButtonDown);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> @__testing__delegateInstance = this.OnPreviewStylusButtonDownStylusButtonEventArgs;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusButtonDownStylusButtonEventArgs;
             if ((@__testing__delegateInstance != null))
             {
                 @__testing__delegateInstance(e);
@@ -172,7 +172,7 @@ namespace OxyPlot.Wpf.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs>(this.OnPreviewStylusButtonUp);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> @__testing__delegateInstance = this.OnPreviewStylusButtonUpStylusButtonEventArgs;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusButtonUpStylusButtonEventArgs;
             if ((@__testing__delegateInstance != null))
             {
                 @__testing__delegateInstance(e);
@@ -197,7 +197,7 @@ namespace OxyPlot.Wpf.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusDownEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusDownEventArgs>(this.OnPreviewStylusDown);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusDownEventArgs> @__testing__delegateInstance = this.OnPreviewStylusDownStylusDownEventArgs;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusDownEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusDownStylusDownEventArgs;
             if ((@__testing__delegateInstance != null))
             {
                 @__testing__delegateInstance(e);
@@ -222,7 +222,7 @@ namespace OxyPlot.Wpf.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(this.OnPreviewStylusInAirMove);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__delegateInstance = this.OnPreviewStylusInAirMoveStylusEventArgs;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusInAirMoveStylusEventArgs;
             if ((@__testing__delegateInstance != null))
             {
                 @__testing__delegateInstance(e);
@@ -247,7 +247,7 @@ namespace OxyPlot.Wpf.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(this.OnPreviewStylusInRange);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__delegateInstance = this.OnPreviewStylusInRangeStylusEventArgs;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusInRangeStylusEventArgs;
             if ((@__testing__delegateInstance != null))
             {
                 @__testing__delegateInstance(e);
@@ -272,7 +272,7 @@ namespace OxyPlot.Wpf.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(this.OnPreviewStylusMove);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__delegateInstance = this.OnPreviewStylusMoveStylusEventArgs;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusMoveStylusEventArgs;
             if ((@__testing__delegateInstance != null))
             {
                 @__testing__delegateInstance(e);
@@ -297,7 +297,7 @@ namespace OxyPlot.Wpf.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(this.OnPreviewStylusOutOfRange);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__delegateInstance = this.OnPreviewStylusOutOfRangeStylusEventArgs;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusOutOfRangeStylusEventArgs;
             if ((@__testing__delegateInstance != null))
             {
                 @__testing__delegateInstance(e);
@@ -322,7 +322,7 @@ namespace OxyPlot.Wpf.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusSystemGestureEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusSystemGestureEventArgs>(this.OnPreviewStylusSystemGesture);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusSystemGestureEventArgs> @__testing__delegateInstance = this.OnPreviewStylusSystemGestureStylusSystemGestureEventArgs;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusSystemGestureEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusSystemGestureStylusSystemGestureEventArgs;
             if ((@__testing__delegateInstance != null))
             {
                 @__testing__delegateInstance(e);
@@ -347,7 +347,7 @@ namespace OxyPlot.Wpf.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(this.OnPreviewStylusUp);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__delegateInstance = this.OnPreviewStylusUpStylusEventArgs;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusUpStylusEventArgs;
             if ((@__testing__delegateInstance != null))
             {
                 @__testing__delegateInstance(e);
@@ -372,7 +372,7 @@ namespace OxyPlot.Wpf.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TextCompositionEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TextCompositionEventArgs>(this.OnPreviewTextInput);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TextCompositionEventArgs> @__testing__delegateInstance = this.OnPreviewTextInputTextCompositionEventArgs;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TextCompositionEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewTextInputTextCompositionEventArgs;
             if ((@__testing__delegateInstance != null))
             {
                 @__testing__delegateInstance(e);
@@ -397,7 +397,7 @@ namespace OxyPlot.Wpf.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs>(this.OnPreviewTouchDown);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> @__testing__delegateInstance = this.OnPreviewTouchDownTouchEventArgs;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewTouchDownTouchEventArgs;
             if ((@__testing__delegateInstance != null))
             {
                 @__testing__delegateInstance(e);
@@ -422,7 +422,7 @@ namespace OxyPlot.Wpf.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs>(this.OnPreviewTouchMove);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> @__testing__delegateInstance = this.OnPreviewTouchMoveTouchEventArgs;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewTouchMoveTouchEventArgs;
             if ((@__testing__delegateInstance != null))
             {
                 @__testing__delegateInstance(e);
@@ -447,7 +447,7 @@ namespace OxyPlot.Wpf.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs>(this.OnPreviewTouchUp);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> @__testing__delegateInstance = this.OnPreviewTouchUpTouchEventArgs;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewTouchUpTouchEventArgs;
             if ((@__testing__delegateInstance != null))
             {
                 @__testing__delegateInstance(e);
@@ -472,7 +472,7 @@ namespace OxyPlot.Wpf.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(this.OnPropertyChanged);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.FrameworkElement), @__testing__value, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> @__testing__delegateInstance = this.OnPropertyChangedDependencyPropertyChangedEventArgs;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPropertyChangedDependencyPropertyChangedEventArgs;
             if ((@__testing__delegateInstance != null))
             {
                 @__testing__delegateInstance(e);
@@ -497,7 +497,7 @@ namespace OxyPlot.Wpf.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs>(this.OnQueryContinueDrag);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs> @__testing__delegateInstance = this.OnQueryContinueDragQueryContinueDragEventArgs;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnQueryContinueDragQueryContinueDragEventArgs;
             if ((@__testing__delegateInstance != null))
             {
                 @__testing__delegateInstance(e);
@@ -522,7 +522,7 @@ namespace OxyPlot.Wpf.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.QueryCursorEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.QueryCursorEventArgs>(this.OnQueryCursor);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.QueryCursorEventArgs> @__testing__delegateInstance = this.OnQueryCursorQueryCursorEventArgs;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.QueryCursorEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnQueryCursorQueryCursorEventArgs;
             if ((@__testing__delegateInstance != null))
             {
                 @__testing__delegateInstance(e);
@@ -547,7 +547,7 @@ namespace OxyPlot.Wpf.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Media.DrawingContext> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Media.DrawingContext>(this.OnRender);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, drawingContext);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Media.DrawingContext> @__testing__delegateInstance = this.OnRenderDrawingContext;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Media.DrawingContext> @__testing__delegateInstance = StubBarSeriesBase<T>.OnRenderDrawingContext;
             if ((@__testing__delegateInstance != null))
             {
                 @__testing__delegateInstance(drawingContext);
@@ -572,7 +572,7 @@ namespace OxyPlot.Wpf.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.SizeChangedInfo> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.SizeChangedInfo>(this.OnRenderSizeChanged);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.FrameworkElement), @__testing__value, sizeInfo);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.SizeChangedInfo> @__testing__delegateInstance = this.OnRenderSizeChangedSizeChangedInfo;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.SizeChangedInfo> @__testing__delegateInstance = StubBarSeriesBase<T>.OnRenderSizeChangedSizeChangedInfo;
             if ((@__testing__delegateInstance != null))
             {
                 @__testing__delegateInstance(sizeInfo);
