@@ -33,6 +33,7 @@ namespace CommonResources.Helpers
 
             Process p = new Process();
             p.StartInfo.FileName = path;
+            p.StartInfo.UseShellExecute = true;
             p.Start();
 
             return true;
