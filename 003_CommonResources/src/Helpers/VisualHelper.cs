@@ -72,13 +72,20 @@ namespace CommonResources.Helpers
             if (rowContainer != null)
             {
                 DataGridCellsPresenter presenter = GetVisualChild<DataGridCellsPresenter>(rowContainer);
+                if (presenter == null)
+                {
+                    // the row template may not have been applied yet
+                    rowContainer.ApplyTemplate();
+                    presenter = GetVisualChild<DataGridCellsPresenter>(rowContainer);
+                    if (presenter == null) return null;
+                }
 
                 // try to get the cell but it may possibly be virtualized
                 var cell = (DataGridCell)(presenter.ItemContainerGenerator.ContainerFromIndex(column));
                 if (cell == null)
                 {
                     // now try to bring into view and retreive the cell
-                    dataGrid.ScrollIntoView(rowContainer, dataGrid.Columns[column]);
+                    dataGrid.ScrollIntoView(rowContainer.Item, dataGrid.Columns[column]);
 
                     cell = (DataGridCell)presenter.ItemContainerGenerator.ContainerFromIndex(column);
                 }
