@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Specialized;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
@@ -16,6 +17,10 @@ namespace CommonResources.UI.Controls
         public int ColumnIndexExcludedFromEditingCheck { get; set; } = -1;
 
         private bool _isTriggerAdded = false;
+
+        private Style? _baseRowStyle;
+
+        private int _triggerValue;
 
         public DataGridEditableLastRow() : base()
         {
@@ -40,15 +45,30 @@ namespace CommonResources.UI.Controls
             base.OnItemsSourceChanged(oldValue, newValue);
 
             // Must follow the base call so Items reflects the new source.
+            UpdateLastRow();
+        }
+
+        protected override void OnItemsChanged(NotifyCollectionChangedEventArgs e)
+        {
+            base.OnItemsChanged(e);
+            UpdateLastRow();
+        }
+
+        private void UpdateLastRow()
+        {
             AlternationCount = Items.Count;
 
-            // The style is built only once; BasedOn keeps any RowStyle already set. The trigger
-            // value is the item count at that moment.
+            // The style is rebuilt whenever the item count changes; BasedOn keeps the RowStyle set
+            // before the first build. The trigger value is the current last index.
             if (!_isTriggerAdded)
+            {
+                _baseRowStyle = RowStyle;
+            }
+            if (!_isTriggerAdded || _triggerValue != Items.Count - 1)
             {
                 var rowStyle = new Style
                 {
-                    BasedOn = RowStyle,
+                    BasedOn = _baseRowStyle,
                     TargetType = typeof(DataGridRow)
                 };
                 var trigger = new Trigger
@@ -59,6 +79,7 @@ namespace CommonResources.UI.Controls
                 trigger.Setters.Add(new Setter(Control.ForegroundProperty, Brushes.Red));
                 rowStyle.Triggers.Add(trigger);
                 RowStyle = rowStyle;
+                _triggerValue = Items.Count - 1;
                 _isTriggerAdded = true;
             }
         }
