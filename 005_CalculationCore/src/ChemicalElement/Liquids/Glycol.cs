@@ -84,6 +84,15 @@ namespace CalculationCore.ChemicalElement.Liquids
 
 		private void CalculateTemperatureParams()
 		{
+			if (Temperature < MinTemperature || Temperature > MaxTemperature)
+			{
+				Density = double.NaN;
+				ThermalConductivity = double.NaN;
+				Viscosity = double.NaN;
+				SpecificHeat = double.NaN;
+				return;
+			}
+
 			// Every table is brought to the mixture temperature first, so the three values
 			// compared below refer to the same temperature.
 			foreach (var liquid in _liquids)
