@@ -98,9 +98,13 @@ namespace CalculationCore.ChemicalElement
         {
             // No handler can be attached yet, so this notification reaches nobody.
             DisplayName = displayName;
-            // The static event holds a reference to this instance for as long as the handler stays
-            // subscribed.
-            LocalizationService.LanguageChanged += UpdateDisplayName;
+            // The static event holds only a weak reference to this instance, so it can still be
+            // collected while the handler stays subscribed.
+            var weakSelf = new WeakReference<Substance>(this);
+            LocalizationService.LanguageChanged += () =>
+            {
+                if (weakSelf.TryGetTarget(out var self)) { self.UpdateDisplayName(); }
+            };
         }
 
         public virtual void UpdateDisplayName()
