@@ -42,19 +42,24 @@ namespace Printing
                         // a second AddPackage with the same URI throws while it is still
                         // registered.
                         PackageStore.AddPackage(packageUri, package);
+                        try
+                        {
+                            // Create an XpsDocument
+                            XpsDocument xpsDocument = new XpsDocument(package, CompressionOption.NotCompressed, packageUri.AbsoluteUri);
 
-                        // Create an XpsDocument
-                        XpsDocument xpsDocument = new XpsDocument(package, CompressionOption.NotCompressed, packageUri.AbsoluteUri);
+                            // Write to the document
+                            XpsDocumentWriter writer = PrintQueue.CreateXpsDocumentWriter(printQueue);
 
-                        // Write to the document
-                        XpsDocumentWriter writer = PrintQueue.CreateXpsDocumentWriter(printQueue);
+                            FixedDocument doc = PrintHelper.GetDocument(pages, Settings);
+                            writer.Write(doc, printTicket);
 
-                        FixedDocument doc = PrintHelper.GetDocument(pages, Settings);
-                        writer.Write(doc, printTicket);
-
-                        xpsDocument.Close();
-                        // Unregistering frees the URI so the next call can register it again.
-                        PackageStore.RemovePackage(packageUri);
+                            xpsDocument.Close();
+                        }
+                        finally
+                        {
+                            // Unregistering frees the URI so the next call can register it again.
+                            PackageStore.RemovePackage(packageUri);
+                        }
                     }
                 }
             } catch (Exception ex) 
