@@ -9,6 +9,7 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
 using System.Windows.Media;
+using System.Windows.Xps;
 
 namespace Printing
 {
@@ -83,8 +84,27 @@ namespace Printing
 
             if (printDialog.ShowDialog() == true)
             {
-                printDialog.PrintDocument(documentViewer.Document.DocumentPaginator, "Printing from viewer");
+                if (printDialog.PageRangeSelection == PageRangeSelection.UserPages)
+                    PrintPages(printDialog, documentViewer.Document.DocumentPaginator, printDialog.PageRange.PageFrom, printDialog.PageRange.PageTo);
+                else if (printDialog.PageRangeSelection == PageRangeSelection.CurrentPage)
+                    PrintPages(printDialog, documentViewer.Document.DocumentPaginator, documentViewer.MasterPageNumber, documentViewer.MasterPageNumber);
+                else
+                    printDialog.PrintDocument(documentViewer.Document.DocumentPaginator, "Printing from viewer");
             }
+        }
+
+        /// <summary>
+        /// Prints the pages from one-based index from to to, inclusive, as a single job.
+        /// </summary>
+        private static void PrintPages(PrintDialog printDialog, DocumentPaginator paginator, int from, int to)
+        {
+            printDialog.PrintQueue.CurrentJobSettings.Description = "Printing from viewer";
+            var writer = PrintQueue.CreateXpsDocumentWriter(printDialog.PrintQueue);
+            var collator = writer.CreateVisualsCollator(printDialog.PrintTicket, printDialog.PrintTicket);
+            collator.BeginBatchWrite();
+            for (int i = Math.Max(from, 1); i <= Math.Min(to, paginator.PageCount); i++)
+                collator.Write(paginator.GetPage(i - 1).Visual);
+            collator.EndBatchWrite();
         }
 
         /// <summary>
