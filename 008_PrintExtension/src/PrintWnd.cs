@@ -73,6 +73,7 @@ namespace PrintExtension
                 // Copies are repeated per page in doc_PrintPage, so pages come out grouped
                 // (1,1,2,2) rather than collated.
                 _copiesCount = dialog.Document.PrinterSettings.Copies;
+                dialog.Document.PrinterSettings.Copies = 1;
                 if (dialog.Document.PrinterSettings.PrintRange == PrintRange.SomePages)
                 {
                     // A start page past the last page prints nothing; an end page past it is
