@@ -20,10 +20,10 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                // This delegate points at this override itself and only identifies the call to the
-                // observer; nothing here invokes it. If an observer does invoke it, the whole
-                // sequence runs again, observer included.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.StyleSelector, global::System.Windows.Controls.StyleSelector> inValue = this.OnItemContainerStyleSelectorChanged;
+                // This delegate points at the base method and only identifies the call to the
+                // observer; nothing here invokes it. If an observer does invoke it, only the
+                // inherited code runs.
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.StyleSelector, global::System.Windows.Controls.StyleSelector> inValue = base.OnItemContainerStyleSelectorChanged;
                 // The observer is told before any replacement or base call runs. A recorded call
                 // therefore does not mean a handler ran, and a call stays recorded even if the
                 // replacement or base then throws. The arguments go through unchanged, nulls
@@ -68,7 +68,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string> inValue = this.OnItemStringFormatChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string> inValue = base.OnItemStringFormatChanged;
                 observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), inValue, oldItemStringFormat, newItemStringFormat);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string> referenceAssignment = this.OnItemStringFormatChangedStringString;
@@ -94,7 +94,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate> inValue = this.OnItemTemplateChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate> inValue = base.OnItemTemplateChanged;
                 observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), inValue, oldItemTemplate, newItemTemplate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate> referenceAssignment = this.OnItemTemplateChangedDataTemplateDataTemplate;
@@ -116,7 +116,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector> inValue = this.OnItemTemplateSelectorChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector> inValue = base.OnItemTemplateSelectorChanged;
                 observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), inValue, oldItemTemplateSelector, newItemTemplateSelector);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector> referenceAssignment = this.OnItemTemplateSelectorChangedDataTemplateSelectorDataTemplateSelector;
@@ -143,7 +143,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Specialized.NotifyCollectionChangedEventArgs> inValue = this.OnItemsChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Specialized.NotifyCollectionChangedEventArgs> inValue = base.OnItemsChanged;
                 observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), inValue, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Specialized.NotifyCollectionChangedEventArgs> referenceAssignment = this.OnItemsChangedNotifyCollectionChangedEventArgs;
@@ -165,7 +165,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ItemsPanelTemplate, global::System.Windows.Controls.ItemsPanelTemplate> inValue = this.OnItemsPanelChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ItemsPanelTemplate, global::System.Windows.Controls.ItemsPanelTemplate> inValue = base.OnItemsPanelChanged;
                 observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), inValue, oldItemsPanel, newItemsPanel);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ItemsPanelTemplate, global::System.Windows.Controls.ItemsPanelTemplate> referenceAssignment = this.OnItemsPanelChangedItemsPanelTemplateItemsPanelTemplate;
@@ -191,7 +191,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable, global::System.Collections.IEnumerable> inValue = this.OnItemsSourceChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable, global::System.Collections.IEnumerable> inValue = base.OnItemsSourceChanged;
                 // This handler reports OxyPlot.Wpf.Series to the observer, while the neighbouring
                 // item handlers report ItemsControl. An observer that filters by that type has to
                 // allow for the difference.
@@ -220,7 +220,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> inValue = this.OnKeyDown;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> inValue = base.OnKeyDown;
                 // OnKeyDown reports ItemsControl, while OnKeyUp reports UIElement, so type-based
                 // filtering treats the two halves of a key press differently.
                 observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), inValue, e);
@@ -244,7 +244,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> inValue = this.OnKeyUp;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> inValue = base.OnKeyUp;
                 observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> referenceAssignment = this.OnKeyUpKeyEventArgs;
@@ -270,7 +270,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs> inValue = this.OnLostFocus;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs> inValue = base.OnLostFocus;
                 observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs> referenceAssignment = this.OnLostFocusRoutedEventArgs;
@@ -292,7 +292,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> inValue = this.OnLostKeyboardFocus;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> inValue = base.OnLostKeyboardFocus;
                 observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> referenceAssignment = this.OnLostKeyboardFocusKeyboardFocusChangedEventArgs;
@@ -318,7 +318,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> inValue = this.OnLostMouseCapture;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> inValue = base.OnLostMouseCapture;
                 observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> referenceAssignment = this.OnLostMouseCaptureMouseEventArgs;
@@ -340,7 +340,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> inValue = this.OnLostStylusCapture;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> inValue = base.OnLostStylusCapture;
                 observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> referenceAssignment = this.OnLostStylusCaptureStylusEventArgs;
@@ -362,7 +362,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> inValue = this.OnLostTouchCapture;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> inValue = base.OnLostTouchCapture;
                 observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> referenceAssignment = this.OnLostTouchCaptureTouchEventArgs;
@@ -389,7 +389,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationBoundaryFeedbackEventArgs> inValue = this.OnManipulationBoundaryFeedback;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationBoundaryFeedbackEventArgs> inValue = base.OnManipulationBoundaryFeedback;
                 observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationBoundaryFeedbackEventArgs> referenceAssignment = this.OnManipulationBoundaryFeedbackManipulationBoundaryFeedbackEventArgs;
@@ -411,7 +411,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationCompletedEventArgs> inValue = this.OnManipulationCompleted;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationCompletedEventArgs> inValue = base.OnManipulationCompleted;
                 observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationCompletedEventArgs> referenceAssignment = this.OnManipulationCompletedManipulationCompletedEventArgs;
@@ -433,7 +433,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationDeltaEventArgs> inValue = this.OnManipulationDelta;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationDeltaEventArgs> inValue = base.OnManipulationDelta;
                 observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationDeltaEventArgs> referenceAssignment = this.OnManipulationDeltaManipulationDeltaEventArgs;
@@ -455,7 +455,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationInertiaStartingEventArgs> inValue = this.OnManipulationInertiaStarting;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationInertiaStartingEventArgs> inValue = base.OnManipulationInertiaStarting;
                 observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationInertiaStartingEventArgs> referenceAssignment = this.OnManipulationInertiaStartingManipulationInertiaStartingEventArgs;
@@ -477,7 +477,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartedEventArgs> inValue = this.OnManipulationStarted;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartedEventArgs> inValue = base.OnManipulationStarted;
                 observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartedEventArgs> referenceAssignment = this.OnManipulationStartedManipulationStartedEventArgs;
@@ -499,7 +499,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartingEventArgs> inValue = this.OnManipulationStarting;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartingEventArgs> inValue = base.OnManipulationStarting;
                 observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartingEventArgs> referenceAssignment = this.OnManipulationStartingManipulationStartingEventArgs;
@@ -526,7 +526,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> inValue = this.OnMouseDoubleClick;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> inValue = base.OnMouseDoubleClick;
                 observer.Enter(typeof(global::System.Windows.Controls.Control), inValue, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> referenceAssignment = this.OnMouseDoubleClickMouseButtonEventArgs;
@@ -548,7 +548,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> inValue = this.OnMouseDown;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> inValue = base.OnMouseDown;
                 observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> referenceAssignment = this.OnMouseDownMouseButtonEventArgs;

@@ -23,10 +23,9 @@ namespace OxyPlot.Wpf.Fakes {
             // With no observer attached nothing is recorded. The later steps do not depend on the
             // observer, so dispatch is the same with or without one.
             if ((observer != null)) {
-                // This delegate is bound to this override, not to the base, so the observer is
-                // told about the stubbed member. Invoking it runs this whole sequence again,
-                // including the observer step.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DpiScale, System.Windows.DpiScale> callbackOnDpiChangedDpiScaleDpiScale = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DpiScale, System.Windows.DpiScale>(this.OnDpiChanged);;
+                // This delegate is bound to the base method, so invoking it runs the inherited
+                // code and does not re-enter this override.
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DpiScale, System.Windows.DpiScale> callbackOnDpiChangedDpiScaleDpiScale = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DpiScale, System.Windows.DpiScale>(base.OnDpiChanged);;
                 // Visual is recorded as the declaring type because OnDpiChanged is declared there,
                 // not on UIElement. The call is logged before any later step runs, so it is
                 // recorded even when the delegate, the base or the default behavior throws.
@@ -64,7 +63,7 @@ namespace OxyPlot.Wpf.Fakes {
         protected override void OnDragEnter(System.Windows.DragEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> callbackOnDragEnterDragEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs>(this.OnDragEnter);;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> callbackOnDragEnterDragEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs>(base.OnDragEnter);;
                 // UIElement declares this hook. The same e object goes to the observer and then to
                 // whichever step handles the call.
                 observer.Enter(typeof(System.Windows.UIElement), callbackOnDragEnterDragEventArgs, e);
@@ -91,7 +90,7 @@ namespace OxyPlot.Wpf.Fakes {
         protected override void OnDragLeave(System.Windows.DragEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> callbackOnDragLeaveDragEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs>(this.OnDragLeave);;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> callbackOnDragLeaveDragEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs>(base.OnDragLeave);;
                 // Recorded under UIElement before dispatch, with the same e the handler will
                 // receive.
                 observer.Enter(typeof(System.Windows.UIElement), callbackOnDragLeaveDragEventArgs, e);
@@ -117,7 +116,7 @@ namespace OxyPlot.Wpf.Fakes {
         protected override void OnDragOver(System.Windows.DragEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> callbackOnDragOverDragEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs>(this.OnDragOver);;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> callbackOnDragOverDragEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs>(base.OnDragOver);;
                 // Drag over can fire many times during one drag, and every call is recorded here,
                 // whichever step handles it.
                 observer.Enter(typeof(System.Windows.UIElement), callbackOnDragOverDragEventArgs, e);
@@ -143,7 +142,7 @@ namespace OxyPlot.Wpf.Fakes {
         protected override void OnDrop(System.Windows.DragEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> callbackOnDropDragEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs>(this.OnDrop);;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> callbackOnDropDragEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs>(base.OnDrop);;
                 // The drop is recorded before it is handled, so a test can see it even if the
                 // handler throws.
                 observer.Enter(typeof(System.Windows.UIElement), callbackOnDropDragEventArgs, e);
@@ -169,7 +168,7 @@ namespace OxyPlot.Wpf.Fakes {
         protected override void OnGiveFeedback(System.Windows.GiveFeedbackEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs> callbackOnGiveFeedbackGiveFeedbackEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs>(this.OnGiveFeedback);;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs> callbackOnGiveFeedbackGiveFeedbackEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs>(base.OnGiveFeedback);;
                 // UIElement is the declaring type, and the call is logged for each feedback event.
                 observer.Enter(typeof(System.Windows.UIElement), callbackOnGiveFeedbackGiveFeedbackEventArgs, e);
             }
@@ -193,7 +192,7 @@ namespace OxyPlot.Wpf.Fakes {
         protected override void OnGotFocus(System.Windows.RoutedEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.RoutedEventArgs> callbackOnGotFocusRoutedEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.RoutedEventArgs>(this.OnGotFocus);;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.RoutedEventArgs> callbackOnGotFocusRoutedEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.RoutedEventArgs>(base.OnGotFocus);;
                 // FrameworkElement, not UIElement, is recorded because OnGotFocus is overridden at
                 // that level. The declaring type passed here must stay in step with the summary.
                 observer.Enter(typeof(System.Windows.FrameworkElement), callbackOnGotFocusRoutedEventArgs, e);
@@ -219,7 +218,7 @@ namespace OxyPlot.Wpf.Fakes {
         protected override void OnGotKeyboardFocus(System.Windows.Input.KeyboardFocusChangedEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> callbackOnGotKeyboardFocusKeyboardFocusChangedEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs>(this.OnGotKeyboardFocus);;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> callbackOnGotKeyboardFocusKeyboardFocusChangedEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs>(base.OnGotKeyboardFocus);;
                 // Keyboard focus is recorded under UIElement, unlike OnGotFocus, which is recorded
                 // under FrameworkElement.
                 observer.Enter(typeof(System.Windows.UIElement), callbackOnGotKeyboardFocusKeyboardFocusChangedEventArgs, e);
@@ -244,7 +243,7 @@ namespace OxyPlot.Wpf.Fakes {
         protected override void OnGotMouseCapture(System.Windows.Input.MouseEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> callbackOnGotMouseCaptureMouseEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs>(this.OnGotMouseCapture);;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> callbackOnGotMouseCaptureMouseEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs>(base.OnGotMouseCapture);;
                 // Mouse capture is recorded under UIElement before any handler runs.
                 observer.Enter(typeof(System.Windows.UIElement), callbackOnGotMouseCaptureMouseEventArgs, e);
             }
@@ -268,7 +267,7 @@ namespace OxyPlot.Wpf.Fakes {
         protected override void OnGotStylusCapture(System.Windows.Input.StylusEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> callbackOnGotStylusCaptureStylusEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(this.OnGotStylusCapture);;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> callbackOnGotStylusCaptureStylusEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(base.OnGotStylusCapture);;
                 // Stylus capture follows the same order as mouse capture: record, then delegate,
                 // then base or default.
                 observer.Enter(typeof(System.Windows.UIElement), callbackOnGotStylusCaptureStylusEventArgs, e);
@@ -293,7 +292,7 @@ namespace OxyPlot.Wpf.Fakes {
         protected override void OnGotTouchCapture(System.Windows.Input.TouchEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> callbackOnGotTouchCaptureTouchEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs>(this.OnGotTouchCapture);;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> callbackOnGotTouchCaptureTouchEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs>(base.OnGotTouchCapture);;
                 // Touch capture is recorded under UIElement before dispatch.
                 observer.Enter(typeof(System.Windows.UIElement), callbackOnGotTouchCaptureTouchEventArgs, e);
             }
@@ -317,7 +316,7 @@ namespace OxyPlot.Wpf.Fakes {
         protected override void OnGroupStyleSelectorChanged(System.Windows.Controls.GroupStyleSelector oldGroupStyleSelector, System.Windows.Controls.GroupStyleSelector newGroupStyleSelector) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Controls.GroupStyleSelector, System.Windows.Controls.GroupStyleSelector> callbackOnGroupStyleSelectorChangedGroupStyleSelectorGroupStyleSelector = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Controls.GroupStyleSelector, System.Windows.Controls.GroupStyleSelector>(this.OnGroupStyleSelectorChanged);;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Controls.GroupStyleSelector, System.Windows.Controls.GroupStyleSelector> callbackOnGroupStyleSelectorChangedGroupStyleSelectorGroupStyleSelector = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Controls.GroupStyleSelector, System.Windows.Controls.GroupStyleSelector>(base.OnGroupStyleSelectorChanged);;
                 // ItemsControl is recorded because this hook is declared there, not on UIElement.
                 // The two selectors keep their order, old then new, and either may be null.
                 observer.Enter(typeof(System.Windows.Controls.ItemsControl), callbackOnGroupStyleSelectorChangedGroupStyleSelectorGroupStyleSelector, oldGroupStyleSelector, newGroupStyleSelector);
@@ -344,7 +343,7 @@ namespace OxyPlot.Wpf.Fakes {
         protected override void OnInitialized(System.EventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> callbackOnInitializedEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnInitialized);;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> callbackOnInitializedEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(base.OnInitialized);;
                 // FrameworkElement is recorded as the declaring type, matching the type named in
                 // the summary above.
                 observer.Enter(typeof(System.Windows.FrameworkElement), callbackOnInitializedEventArgs, e);
@@ -373,7 +372,7 @@ namespace OxyPlot.Wpf.Fakes {
         protected override void OnIsKeyboardFocusWithinChanged(System.Windows.DependencyPropertyChangedEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> callbackOnIsKeyboardFocusWithinChangedDependencyPropertyChangedEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsKeyboardFocusWithinChanged);;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> callbackOnIsKeyboardFocusWithinChangedDependencyPropertyChangedEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsKeyboardFocusWithinChanged);;
                 // e carries the old and new values of the property change. The observer and the
                 // handler receive the same e.
                 observer.Enter(typeof(System.Windows.UIElement), callbackOnIsKeyboardFocusWithinChangedDependencyPropertyChangedEventArgs, e);
@@ -398,7 +397,7 @@ namespace OxyPlot.Wpf.Fakes {
         protected override void OnIsKeyboardFocusedChanged(System.Windows.DependencyPropertyChangedEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> callbackOnIsKeyboardFocusedChangedDependencyPropertyChangedEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsKeyboardFocusedChanged);;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> callbackOnIsKeyboardFocusedChangedDependencyPropertyChangedEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsKeyboardFocusedChanged);;
                 // This hook tracks focus on this element itself, separate from the focus-within
                 // hook above. Each is recorded on its own.
                 observer.Enter(typeof(System.Windows.UIElement), callbackOnIsKeyboardFocusedChangedDependencyPropertyChangedEventArgs, e);
@@ -423,7 +422,7 @@ namespace OxyPlot.Wpf.Fakes {
         protected override void OnIsMouseCaptureWithinChanged(System.Windows.DependencyPropertyChangedEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> callbackOnIsMouseCaptureWithinChangedDependencyPropertyChangedEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsMouseCaptureWithinChanged);;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> callbackOnIsMouseCaptureWithinChangedDependencyPropertyChangedEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsMouseCaptureWithinChanged);;
                 // Capture-within changes are recorded under UIElement before dispatch.
                 observer.Enter(typeof(System.Windows.UIElement), callbackOnIsMouseCaptureWithinChangedDependencyPropertyChangedEventArgs, e);
             }
@@ -447,7 +446,7 @@ namespace OxyPlot.Wpf.Fakes {
         protected override void OnIsMouseCapturedChanged(System.Windows.DependencyPropertyChangedEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> callbackOnIsMouseCapturedChangedDependencyPropertyChangedEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsMouseCapturedChanged);;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> callbackOnIsMouseCapturedChangedDependencyPropertyChangedEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsMouseCapturedChanged);;
                 // Mouse-captured changes are recorded with the same e the handler receives.
                 observer.Enter(typeof(System.Windows.UIElement), callbackOnIsMouseCapturedChangedDependencyPropertyChangedEventArgs, e);
             }
@@ -471,7 +470,7 @@ namespace OxyPlot.Wpf.Fakes {
         protected override void OnIsMouseDirectlyOverChanged(System.Windows.DependencyPropertyChangedEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> callbackOnIsMouseDirectlyOverChangedDependencyPropertyChangedEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsMouseDirectlyOverChanged);;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> callbackOnIsMouseDirectlyOverChangedDependencyPropertyChangedEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsMouseDirectlyOverChanged);;
                 // Directly-over changes are recorded under UIElement before dispatch.
                 observer.Enter(typeof(System.Windows.UIElement), callbackOnIsMouseDirectlyOverChangedDependencyPropertyChangedEventArgs, e);
             }
@@ -495,7 +494,7 @@ namespace OxyPlot.Wpf.Fakes {
         protected override void OnIsStylusCaptureWithinChanged(System.Windows.DependencyPropertyChangedEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> callbackOnIsStylusCaptureWithinChangedDependencyPropertyChangedEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsStylusCaptureWithinChanged);;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> callbackOnIsStylusCaptureWithinChangedDependencyPropertyChangedEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsStylusCaptureWithinChanged);;
                 // Stylus capture-within changes are recorded before any handler runs.
                 observer.Enter(typeof(System.Windows.UIElement), callbackOnIsStylusCaptureWithinChangedDependencyPropertyChangedEventArgs, e);
             }
@@ -519,7 +518,7 @@ namespace OxyPlot.Wpf.Fakes {
         protected override void OnIsStylusCapturedChanged(System.Windows.DependencyPropertyChangedEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> callbackOnIsStylusCapturedChangedDependencyPropertyChangedEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsStylusCapturedChanged);;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> callbackOnIsStylusCapturedChangedDependencyPropertyChangedEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsStylusCapturedChanged);;
                 // Stylus-captured changes are recorded with the same e the handler receives.
                 observer.Enter(typeof(System.Windows.UIElement), callbackOnIsStylusCapturedChangedDependencyPropertyChangedEventArgs, e);
             }
@@ -543,7 +542,7 @@ namespace OxyPlot.Wpf.Fakes {
         protected override void OnIsStylusDirectlyOverChanged(System.Windows.DependencyPropertyChangedEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> callbackOnIsStylusDirectlyOverChangedDependencyPropertyChangedEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsStylusDirectlyOverChanged);;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> callbackOnIsStylusDirectlyOverChangedDependencyPropertyChangedEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsStylusDirectlyOverChanged);;
                 // Stylus directly-over changes are recorded under UIElement.
                 observer.Enter(typeof(System.Windows.UIElement), callbackOnIsStylusDirectlyOverChangedDependencyPropertyChangedEventArgs, e);
             }
@@ -567,7 +566,7 @@ namespace OxyPlot.Wpf.Fakes {
         protected override void OnItemBindingGroupChanged(System.Windows.Data.BindingGroup oldItemBindingGroup, System.Windows.Data.BindingGroup newItemBindingGroup) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Data.BindingGroup, System.Windows.Data.BindingGroup> callbackOnItemBindingGroupChangedBindingGroupBindingGroup = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Data.BindingGroup, System.Windows.Data.BindingGroup>(this.OnItemBindingGroupChanged);;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Data.BindingGroup, System.Windows.Data.BindingGroup> callbackOnItemBindingGroupChangedBindingGroupBindingGroup = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Data.BindingGroup, System.Windows.Data.BindingGroup>(base.OnItemBindingGroupChanged);;
                 // ItemsControl is the declaring type here too. Old and new binding groups are
                 // passed in that order, and either may be null.
                 observer.Enter(typeof(System.Windows.Controls.ItemsControl), callbackOnItemBindingGroupChangedBindingGroupBindingGroup, oldItemBindingGroup, newItemBindingGroup);
@@ -593,7 +592,7 @@ namespace OxyPlot.Wpf.Fakes {
         protected override void OnItemContainerStyleChanged(System.Windows.Style oldItemContainerStyle, System.Windows.Style newItemContainerStyle) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Style, System.Windows.Style> callbackOnItemContainerStyleChangedStyleStyle = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Style, System.Windows.Style>(this.OnItemContainerStyleChanged);;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Style, System.Windows.Style> callbackOnItemContainerStyleChangedStyleStyle = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Style, System.Windows.Style>(base.OnItemContainerStyleChanged);;
                 // The container styles are passed old first, then new, and either may be null.
                 // ItemsControl is named as the declaring type.
                 observer.Enter(typeof(System.Windows.Controls.ItemsControl), callbackOnItemContainerStyleChangedStyleStyle, oldItemContainerStyle, newItemContainerStyle);

@@ -24,10 +24,10 @@ namespace OxyPlot.Wpf.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> callback;
-                // The delegate is bound to this instance and tells the observer which member was
-                // entered. Because the method is virtual, invoking it dispatches back into this
-                // override rather than straight to the base handler.
-                callback = this.OnMouseLeftButtonDown;
+                // The delegate is bound to the base handler of this instance and tells the observer
+                // which member was entered. Invoking it runs the base handler without re-entering
+                // this override.
+                callback = base.OnMouseLeftButtonDown;
                 // The type passed is UIElement, the class that declares the handler, not
                 // ScatterSeries or this stub.
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
@@ -65,7 +65,7 @@ namespace OxyPlot.Wpf.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> callback;
-                callback = this.OnMouseLeftButtonUp;
+                callback = base.OnMouseLeftButtonUp;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // The replacement field is named OnMouseLeftButtonUpMouseButtonEventArgs. It is
@@ -94,7 +94,7 @@ namespace OxyPlot.Wpf.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> callback;
-                callback = this.OnMouseMove;
+                callback = base.OnMouseMove;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // The field name includes the parameter type MouseEventArgs, not MouseButtonEventArgs,
@@ -123,7 +123,7 @@ namespace OxyPlot.Wpf.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> callback;
-                callback = this.OnMouseRightButtonDown;
+                callback = base.OnMouseRightButtonDown;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // A null field means "not replaced"; assigning null restores the fallback path.
@@ -149,7 +149,7 @@ namespace OxyPlot.Wpf.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> callback;
-                callback = this.OnMouseRightButtonUp;
+                callback = base.OnMouseRightButtonUp;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // The replacement is copied to a local before the null test, so a field cleared
@@ -176,7 +176,7 @@ namespace OxyPlot.Wpf.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> callback;
-                callback = this.OnMouseUp;
+                callback = base.OnMouseUp;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> shim = this.OnMouseUpMouseButtonEventArgs;
@@ -203,7 +203,7 @@ namespace OxyPlot.Wpf.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseWheelEventArgs> callback;
-                callback = this.OnMouseWheel;
+                callback = base.OnMouseWheel;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // Replacement field: OnMouseWheelMouseWheelEventArgs.
@@ -229,7 +229,7 @@ namespace OxyPlot.Wpf.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> callback;
-                callback = this.OnPreviewDragEnter;
+                callback = base.OnPreviewDragEnter;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // One replacement field per drag handler; replacing DragEnter does not affect
@@ -257,7 +257,7 @@ namespace OxyPlot.Wpf.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> callback;
-                callback = this.OnPreviewDragLeave;
+                callback = base.OnPreviewDragLeave;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // Replacement field: OnPreviewDragLeaveDragEventArgs.
@@ -282,7 +282,7 @@ namespace OxyPlot.Wpf.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> callback;
-                callback = this.OnPreviewDragOver;
+                callback = base.OnPreviewDragOver;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // Replacement field: OnPreviewDragOverDragEventArgs.
@@ -307,7 +307,7 @@ namespace OxyPlot.Wpf.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> callback;
-                callback = this.OnPreviewDrop;
+                callback = base.OnPreviewDrop;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // Replacement field: OnPreviewDropDragEventArgs. When it is set, the base drop
@@ -334,7 +334,7 @@ namespace OxyPlot.Wpf.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.GiveFeedbackEventArgs> callback;
-                callback = this.OnPreviewGiveFeedback;
+                callback = base.OnPreviewGiveFeedback;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // Replacement field: OnPreviewGiveFeedbackGiveFeedbackEventArgs.
@@ -360,7 +360,7 @@ namespace OxyPlot.Wpf.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> callback;
-                callback = this.OnPreviewGotKeyboardFocus;
+                callback = base.OnPreviewGotKeyboardFocus;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // Replacement field: OnPreviewGotKeyboardFocusKeyboardFocusChangedEventArgs.
@@ -385,7 +385,7 @@ namespace OxyPlot.Wpf.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> callback;
-                callback = this.OnPreviewKeyDown;
+                callback = base.OnPreviewKeyDown;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // Replacement field: OnPreviewKeyDownKeyEventArgs.
@@ -410,7 +410,7 @@ namespace OxyPlot.Wpf.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> callback;
-                callback = this.OnPreviewKeyUp;
+                callback = base.OnPreviewKeyUp;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // Replacement field: OnPreviewKeyUpKeyEventArgs.
@@ -435,7 +435,7 @@ namespace OxyPlot.Wpf.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> callback;
-                callback = this.OnPreviewLostKeyboardFocus;
+                callback = base.OnPreviewLostKeyboardFocus;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // Replacement field: OnPreviewLostKeyboardFocusKeyboardFocusChangedEventArgs.
@@ -459,7 +459,7 @@ namespace OxyPlot.Wpf.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> callback;
-                callback = this.OnPreviewMouseDoubleClick;
+                callback = base.OnPreviewMouseDoubleClick;
                 // Unlike the other handlers here, this one is declared on Control, so the observer
                 // is given Control as the declaring type.
                 observer.Enter(typeof(global::System.Windows.Controls.Control), callback, e);
@@ -487,7 +487,7 @@ namespace OxyPlot.Wpf.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> callback;
-                callback = this.OnPreviewMouseDown;
+                callback = base.OnPreviewMouseDown;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // Replacement field: OnPreviewMouseDownMouseButtonEventArgs.
@@ -512,7 +512,7 @@ namespace OxyPlot.Wpf.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> callback;
-                callback = this.OnPreviewMouseLeftButtonDown;
+                callback = base.OnPreviewMouseLeftButtonDown;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // Replacement field: OnPreviewMouseLeftButtonDownMouseButtonEventArgs.
@@ -537,7 +537,7 @@ namespace OxyPlot.Wpf.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> callback;
-                callback = this.OnPreviewMouseLeftButtonUp;
+                callback = base.OnPreviewMouseLeftButtonUp;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> shim = this.OnPreviewMouseLeftButtonUpMouseButtonEventArgs;
@@ -561,7 +561,7 @@ namespace OxyPlot.Wpf.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> callback;
-                callback = this.OnPreviewMouseMove;
+                callback = base.OnPreviewMouseMove;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> shim = this.OnPreviewMouseMoveMouseEventArgs;
@@ -585,7 +585,7 @@ namespace OxyPlot.Wpf.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> callback;
-                callback = this.OnPreviewMouseRightButtonDown;
+                callback = base.OnPreviewMouseRightButtonDown;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> shim = this.OnPreviewMouseRightButtonDownMouseButtonEventArgs;
@@ -609,7 +609,7 @@ namespace OxyPlot.Wpf.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> callback;
-                callback = this.OnPreviewMouseRightButtonUp;
+                callback = base.OnPreviewMouseRightButtonUp;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> shim = this.OnPreviewMouseRightButtonUpMouseButtonEventArgs;
@@ -633,7 +633,7 @@ namespace OxyPlot.Wpf.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> callback;
-                callback = this.OnPreviewMouseUp;
+                callback = base.OnPreviewMouseUp;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> shim = this.OnPreviewMouseUpMouseButtonEventArgs;

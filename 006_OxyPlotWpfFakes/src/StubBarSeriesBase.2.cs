@@ -18,10 +18,10 @@ namespace OxyPlot.Wpf.Fakes
             // throws.
             if (observer != null)
             {
-                // Binding the method group to this gives the observer a delegate that identifies
-                // this override. It is built only when an observer is attached, so calls with no
-                // observer do not create it.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate> observerTemp = this.OnItemTemplateChanged;
+                // Binding the method group to base gives the observer a delegate that identifies
+                // the overridden member. It is built only when an observer is attached, so calls
+                // with no observer do not create it.
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate> observerTemp = base.OnItemTemplateChanged;
                 // The type passed here is the base class named in the call, not StubBarSeriesBase.
                 // It varies across this class: ItemsControl for the item hooks and OnKeyDown,
                 // UIElement for OnKeyUp and most input hooks, Control for OnMouseDoubleClick, and
@@ -62,7 +62,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector> observerTemp = this.OnItemTemplateSelectorChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector> observerTemp = base.OnItemTemplateSelectorChanged;
                 observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observerTemp, oldItemTemplateSelector, newItemTemplateSelector);
             }
             behaviorTemp = OnItemTemplateSelectorChangedDataTemplateSelectorDataTemplateSelector;
@@ -89,7 +89,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Specialized.NotifyCollectionChangedEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Specialized.NotifyCollectionChangedEventArgs> observerTemp = this.OnItemsChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Specialized.NotifyCollectionChangedEventArgs> observerTemp = base.OnItemsChanged;
                 observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observerTemp, e);
             }
             behaviorTemp = OnItemsChangedNotifyCollectionChangedEventArgs;
@@ -114,7 +114,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ItemsPanelTemplate, global::System.Windows.Controls.ItemsPanelTemplate> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ItemsPanelTemplate, global::System.Windows.Controls.ItemsPanelTemplate> observerTemp = this.OnItemsPanelChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ItemsPanelTemplate, global::System.Windows.Controls.ItemsPanelTemplate> observerTemp = base.OnItemsPanelChanged;
                 observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observerTemp, oldItemsPanel, newItemsPanel);
             }
             behaviorTemp = OnItemsPanelChangedItemsPanelTemplateItemsPanelTemplate;
@@ -139,7 +139,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable, global::System.Collections.IEnumerable> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable, global::System.Collections.IEnumerable> observerTemp = this.OnItemsSourceChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable, global::System.Collections.IEnumerable> observerTemp = base.OnItemsSourceChanged;
                 // This is the only hook here recorded against OxyPlot's Series rather than a WPF
                 // base class. Either value may be null when ItemsSource is set for the first time
                 // or cleared.
@@ -170,7 +170,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> observerTemp = this.OnKeyDown;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> observerTemp = base.OnKeyDown;
                 // Key down is recorded against ItemsControl but key up against UIElement. A test
                 // pairing the two through the observer must not assume one type for both.
                 observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observerTemp, e);
@@ -199,7 +199,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> observerTemp = this.OnKeyUp;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> observerTemp = base.OnKeyUp;
                 observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
             }
             behaviorTemp = OnKeyUpKeyEventArgs;
@@ -226,7 +226,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs> observerTemp = this.OnLostFocus;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs> observerTemp = base.OnLostFocus;
                 observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
             }
             behaviorTemp = OnLostFocusRoutedEventArgs;
@@ -253,7 +253,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> observerTemp = this.OnLostKeyboardFocus;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> observerTemp = base.OnLostKeyboardFocus;
                 observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
             }
             behaviorTemp = OnLostKeyboardFocusKeyboardFocusChangedEventArgs;
@@ -280,7 +280,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> observerTemp = this.OnLostMouseCapture;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> observerTemp = base.OnLostMouseCapture;
                 observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
             }
             behaviorTemp = OnLostMouseCaptureMouseEventArgs;
@@ -307,7 +307,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> observerTemp = this.OnLostStylusCapture;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> observerTemp = base.OnLostStylusCapture;
                 observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
             }
             behaviorTemp = OnLostStylusCaptureStylusEventArgs;
@@ -333,7 +333,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> observerTemp = this.OnLostTouchCapture;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> observerTemp = base.OnLostTouchCapture;
                 observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
             }
             behaviorTemp = OnLostTouchCaptureTouchEventArgs;
@@ -361,7 +361,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationBoundaryFeedbackEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationBoundaryFeedbackEventArgs> observerTemp = this.OnManipulationBoundaryFeedback;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationBoundaryFeedbackEventArgs> observerTemp = base.OnManipulationBoundaryFeedback;
                 observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
             }
             behaviorTemp = OnManipulationBoundaryFeedbackManipulationBoundaryFeedbackEventArgs;
@@ -388,7 +388,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationCompletedEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationCompletedEventArgs> observerTemp = this.OnManipulationCompleted;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationCompletedEventArgs> observerTemp = base.OnManipulationCompleted;
                 observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
             }
             behaviorTemp = OnManipulationCompletedManipulationCompletedEventArgs;
@@ -415,7 +415,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationDeltaEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationDeltaEventArgs> observerTemp = this.OnManipulationDelta;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationDeltaEventArgs> observerTemp = base.OnManipulationDelta;
                 observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
             }
             behaviorTemp = OnManipulationDeltaManipulationDeltaEventArgs;
@@ -441,7 +441,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationInertiaStartingEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationInertiaStartingEventArgs> observerTemp = this.OnManipulationInertiaStarting;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationInertiaStartingEventArgs> observerTemp = base.OnManipulationInertiaStarting;
                 observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
             }
             behaviorTemp = OnManipulationInertiaStartingManipulationInertiaStartingEventArgs;
@@ -468,7 +468,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartedEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartedEventArgs> observerTemp = this.OnManipulationStarted;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartedEventArgs> observerTemp = base.OnManipulationStarted;
                 observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
             }
             behaviorTemp = OnManipulationStartedManipulationStartedEventArgs;
@@ -494,7 +494,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartingEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartingEventArgs> observerTemp = this.OnManipulationStarting;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartingEventArgs> observerTemp = base.OnManipulationStarting;
                 observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
             }
             behaviorTemp = OnManipulationStartingManipulationStartingEventArgs;
@@ -519,7 +519,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observerTemp = this.OnMouseDoubleClick;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observerTemp = base.OnMouseDoubleClick;
                 // This is the only hook here recorded against Control. A test filtering observer
                 // entries by UIElement will not see double clicks.
                 observer.Enter(typeof(global::System.Windows.Controls.Control), observerTemp, e);
@@ -548,7 +548,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observerTemp = this.OnMouseDown;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observerTemp = base.OnMouseDown;
                 observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
             }
             behaviorTemp = OnMouseDownMouseButtonEventArgs;
@@ -575,7 +575,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> observerTemp = this.OnMouseEnter;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> observerTemp = base.OnMouseEnter;
                 observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
             }
             behaviorTemp = OnMouseEnterMouseEventArgs;
@@ -600,7 +600,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> observerTemp = this.OnMouseLeave;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> observerTemp = base.OnMouseLeave;
                 observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
             }
             behaviorTemp = OnMouseLeaveMouseEventArgs;
@@ -627,7 +627,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observerTemp = this.OnMouseLeftButtonDown;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observerTemp = base.OnMouseLeftButtonDown;
                 observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
             }
             behaviorTemp = OnMouseLeftButtonDownMouseButtonEventArgs;

@@ -14,9 +14,9 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
                 // The delegate is built only when something is watching, so unobserved event
-                // traffic allocates nothing here. It is bound to this instance, so the recorded
-                // call points at this override and at this particular stub.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(this.OnMouseLeftButtonUp);
+                // traffic allocates nothing here. It is bound to the base method of this stub, so
+                // invoking it does not re-enter this override.
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnMouseLeftButtonUp);
                 // The observer is told before the handler, the base method or the behaviour runs,
                 // so the call is recorded even when one of those throws. UIElement is passed as
                 // the type that declares the method.
@@ -53,7 +53,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnMouseMove(System.Windows.Input.MouseEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs>(this.OnMouseMove);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs>(base.OnMouseMove);
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> f2;
@@ -78,7 +78,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnMouseRightButtonDown(System.Windows.Input.MouseButtonEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(this.OnMouseRightButtonDown);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnMouseRightButtonDown);
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
@@ -102,7 +102,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnMouseRightButtonUp(System.Windows.Input.MouseButtonEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(this.OnMouseRightButtonUp);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnMouseRightButtonUp);
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
@@ -125,7 +125,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnMouseUp(System.Windows.Input.MouseButtonEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(this.OnMouseUp);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnMouseUp);
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
@@ -148,7 +148,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnMouseWheel(System.Windows.Input.MouseWheelEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs>(this.OnMouseWheel);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs>(base.OnMouseWheel);
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> f2;
@@ -173,7 +173,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewDragEnter(System.Windows.DragEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs>(this.OnPreviewDragEnter);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs>(base.OnPreviewDragEnter);
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> f2;
@@ -196,7 +196,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewDragLeave(System.Windows.DragEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs>(this.OnPreviewDragLeave);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs>(base.OnPreviewDragLeave);
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> f2;
@@ -219,7 +219,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewDragOver(System.Windows.DragEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs>(this.OnPreviewDragOver);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs>(base.OnPreviewDragOver);
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> f2;
@@ -242,7 +242,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewDrop(System.Windows.DragEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs>(this.OnPreviewDrop);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs>(base.OnPreviewDrop);
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> f2;
@@ -265,7 +265,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewGiveFeedback(System.Windows.GiveFeedbackEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs>(this.OnPreviewGiveFeedback);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs>(base.OnPreviewGiveFeedback);
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs> f2;
@@ -288,7 +288,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewGotKeyboardFocus(System.Windows.Input.KeyboardFocusChangedEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs>(this.OnPreviewGotKeyboardFocus);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs>(base.OnPreviewGotKeyboardFocus);
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> f2;
@@ -312,7 +312,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewKeyDown(System.Windows.Input.KeyEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs>(this.OnPreviewKeyDown);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs>(base.OnPreviewKeyDown);
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> f2;
@@ -335,7 +335,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewKeyUp(System.Windows.Input.KeyEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs>(this.OnPreviewKeyUp);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs>(base.OnPreviewKeyUp);
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> f2;
@@ -358,7 +358,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewLostKeyboardFocus(System.Windows.Input.KeyboardFocusChangedEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs>(this.OnPreviewLostKeyboardFocus);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs>(base.OnPreviewLostKeyboardFocus);
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> f2;
@@ -381,7 +381,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewMouseDoubleClick(System.Windows.Input.MouseButtonEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(this.OnPreviewMouseDoubleClick);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseDoubleClick);
                 // Control is passed here instead of UIElement. Observers that group calls by
                 // declaring type list double clicks apart from the other mouse overrides.
                 observer.Enter(typeof(global::System.Windows.Controls.Control), listInstance, e);
@@ -406,7 +406,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewMouseDown(System.Windows.Input.MouseButtonEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(this.OnPreviewMouseDown);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseDown);
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
@@ -429,7 +429,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewMouseLeftButtonDown(System.Windows.Input.MouseButtonEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(this.OnPreviewMouseLeftButtonDown);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseLeftButtonDown);
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
@@ -452,7 +452,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewMouseLeftButtonUp(System.Windows.Input.MouseButtonEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(this.OnPreviewMouseLeftButtonUp);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseLeftButtonUp);
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
@@ -475,7 +475,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewMouseMove(System.Windows.Input.MouseEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs>(this.OnPreviewMouseMove);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs>(base.OnPreviewMouseMove);
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> f2;
@@ -498,7 +498,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewMouseRightButtonDown(System.Windows.Input.MouseButtonEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(this.OnPreviewMouseRightButtonDown);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseRightButtonDown);
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
@@ -521,7 +521,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewMouseRightButtonUp(System.Windows.Input.MouseButtonEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(this.OnPreviewMouseRightButtonUp);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseRightButtonUp);
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
@@ -544,7 +544,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewMouseUp(System.Windows.Input.MouseButtonEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(this.OnPreviewMouseUp);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseUp);
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
@@ -567,7 +567,7 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewMouseWheel(System.Windows.Input.MouseWheelEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs>(this.OnPreviewMouseWheel);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs>(base.OnPreviewMouseWheel);
                 observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> f2;

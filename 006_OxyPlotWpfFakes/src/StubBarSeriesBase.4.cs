@@ -32,9 +32,9 @@ namespace OxyPlot.Wpf.Fakes
             bool inEnterIndicator = ((IStubObservable)this).InstanceObserver != null;
             if (inEnterIndicator)
             {
-                // The delegate wraps this virtual method bound to this instance. An observer that
-                // invokes it re-enters this override and is notified a second time.
-                Delegate d = new FakesDelegates.Action<QueryContinueDragEventArgs>(OnPreviewQueryContinueDrag);
+                // The delegate wraps the base method bound to this instance. An observer that
+                // invokes it runs the inherited code and is not notified a second time.
+                Delegate d = new FakesDelegates.Action<QueryContinueDragEventArgs>(base.OnPreviewQueryContinueDrag);
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(UIElement), d, e);
             }
             // A replacement takes priority over ___callBase. When both are set, the inherited drag
@@ -71,7 +71,7 @@ namespace OxyPlot.Wpf.Fakes
             bool inEnterIndicator = ((IStubObservable)this).InstanceObserver != null;
             if (inEnterIndicator)
             {
-                Delegate d = new FakesDelegates.Action<StylusButtonEventArgs>(OnPreviewStylusButtonDown);
+                Delegate d = new FakesDelegates.Action<StylusButtonEventArgs>(base.OnPreviewStylusButtonDown);
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(UIElement), d, e);
             }
             // A replacement assigned from outside the class cannot reach the protected base
@@ -104,7 +104,7 @@ namespace OxyPlot.Wpf.Fakes
             bool inEnterIndicator = ((IStubObservable)this).InstanceObserver != null;
             if (inEnterIndicator)
             {
-                Delegate d = new FakesDelegates.Action<StylusButtonEventArgs>(OnPreviewStylusButtonUp);
+                Delegate d = new FakesDelegates.Action<StylusButtonEventArgs>(base.OnPreviewStylusButtonUp);
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(UIElement), d, e);
             }
             if (OnPreviewStylusButtonUpStylusButtonEventArgs != null)
@@ -130,7 +130,7 @@ namespace OxyPlot.Wpf.Fakes
             bool inEnterIndicator = ((IStubObservable)this).InstanceObserver != null;
             if (inEnterIndicator)
             {
-                Delegate d = new FakesDelegates.Action<StylusDownEventArgs>(OnPreviewStylusDown);
+                Delegate d = new FakesDelegates.Action<StylusDownEventArgs>(base.OnPreviewStylusDown);
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(UIElement), d, e);
             }
             if (OnPreviewStylusDownStylusDownEventArgs != null)
@@ -161,7 +161,7 @@ namespace OxyPlot.Wpf.Fakes
             bool inEnterIndicator = ((IStubObservable)this).InstanceObserver != null;
             if (inEnterIndicator)
             {
-                Delegate d = new FakesDelegates.Action<StylusEventArgs>(OnPreviewStylusInAirMove);
+                Delegate d = new FakesDelegates.Action<StylusEventArgs>(base.OnPreviewStylusInAirMove);
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(UIElement), d, e);
             }
             // A handler for in-air movement must be set on this field specifically. The
@@ -189,7 +189,7 @@ namespace OxyPlot.Wpf.Fakes
             bool inEnterIndicator = ((IStubObservable)this).InstanceObserver != null;
             if (inEnterIndicator)
             {
-                Delegate d = new FakesDelegates.Action<StylusEventArgs>(OnPreviewStylusInRange);
+                Delegate d = new FakesDelegates.Action<StylusEventArgs>(base.OnPreviewStylusInRange);
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(UIElement), d, e);
             }
             if (OnPreviewStylusInRangeStylusEventArgs != null)
@@ -215,7 +215,7 @@ namespace OxyPlot.Wpf.Fakes
             bool inEnterIndicator = ((IStubObservable)this).InstanceObserver != null;
             if (inEnterIndicator)
             {
-                Delegate d = new FakesDelegates.Action<StylusEventArgs>(OnPreviewStylusMove);
+                Delegate d = new FakesDelegates.Action<StylusEventArgs>(base.OnPreviewStylusMove);
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(UIElement), d, e);
             }
             if (OnPreviewStylusMoveStylusEventArgs != null)
@@ -241,7 +241,7 @@ namespace OxyPlot.Wpf.Fakes
             bool inEnterIndicator = ((IStubObservable)this).InstanceObserver != null;
             if (inEnterIndicator)
             {
-                Delegate d = new FakesDelegates.Action<StylusEventArgs>(OnPreviewStylusOutOfRange);
+                Delegate d = new FakesDelegates.Action<StylusEventArgs>(base.OnPreviewStylusOutOfRange);
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(UIElement), d, e);
             }
             if (OnPreviewStylusOutOfRangeStylusEventArgs != null)
@@ -271,7 +271,7 @@ namespace OxyPlot.Wpf.Fakes
             bool inEnterIndicator = ((IStubObservable)this).InstanceObserver != null;
             if (inEnterIndicator)
             {
-                Delegate d = new FakesDelegates.Action<StylusSystemGestureEventArgs>(OnPreviewStylusSystemGesture);
+                Delegate d = new FakesDelegates.Action<StylusSystemGestureEventArgs>(base.OnPreviewStylusSystemGesture);
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(UIElement), d, e);
             }
             if (OnPreviewStylusSystemGestureStylusSystemGestureEventArgs != null)
@@ -297,7 +297,7 @@ namespace OxyPlot.Wpf.Fakes
             bool inEnterIndicator = ((IStubObservable)this).InstanceObserver != null;
             if (inEnterIndicator)
             {
-                Delegate d = new FakesDelegates.Action<StylusEventArgs>(OnPreviewStylusUp);
+                Delegate d = new FakesDelegates.Action<StylusEventArgs>(base.OnPreviewStylusUp);
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(UIElement), d, e);
             }
             if (OnPreviewStylusUpStylusEventArgs != null)
@@ -327,7 +327,7 @@ namespace OxyPlot.Wpf.Fakes
             bool inEnterIndicator = ((IStubObservable)this).InstanceObserver != null;
             if (inEnterIndicator)
             {
-                Delegate d = new FakesDelegates.Action<TextCompositionEventArgs>(OnPreviewTextInput);
+                Delegate d = new FakesDelegates.Action<TextCompositionEventArgs>(base.OnPreviewTextInput);
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(UIElement), d, e);
             }
             if (OnPreviewTextInputTextCompositionEventArgs != null)
@@ -357,7 +357,7 @@ namespace OxyPlot.Wpf.Fakes
             bool inEnterIndicator = ((IStubObservable)this).InstanceObserver != null;
             if (inEnterIndicator)
             {
-                Delegate d = new FakesDelegates.Action<TouchEventArgs>(OnPreviewTouchDown);
+                Delegate d = new FakesDelegates.Action<TouchEventArgs>(base.OnPreviewTouchDown);
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(UIElement), d, e);
             }
             if (OnPreviewTouchDownTouchEventArgs != null)
@@ -383,7 +383,7 @@ namespace OxyPlot.Wpf.Fakes
             bool inEnterIndicator = ((IStubObservable)this).InstanceObserver != null;
             if (inEnterIndicator)
             {
-                Delegate d = new FakesDelegates.Action<TouchEventArgs>(OnPreviewTouchMove);
+                Delegate d = new FakesDelegates.Action<TouchEventArgs>(base.OnPreviewTouchMove);
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(UIElement), d, e);
             }
             if (OnPreviewTouchMoveTouchEventArgs != null)
@@ -409,7 +409,7 @@ namespace OxyPlot.Wpf.Fakes
             bool inEnterIndicator = ((IStubObservable)this).InstanceObserver != null;
             if (inEnterIndicator)
             {
-                Delegate d = new FakesDelegates.Action<TouchEventArgs>(OnPreviewTouchUp);
+                Delegate d = new FakesDelegates.Action<TouchEventArgs>(base.OnPreviewTouchUp);
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(UIElement), d, e);
             }
             if (OnPreviewTouchUpTouchEventArgs != null)
@@ -439,7 +439,7 @@ namespace OxyPlot.Wpf.Fakes
             bool inEnterIndicator = ((IStubObservable)this).InstanceObserver != null;
             if (inEnterIndicator)
             {
-                Delegate d = new FakesDelegates.Action<DependencyPropertyChangedEventArgs>(OnPropertyChanged);
+                Delegate d = new FakesDelegates.Action<DependencyPropertyChangedEventArgs>(base.OnPropertyChanged);
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(FrameworkElement), d, e);
             }
             // WPF expects overrides of OnPropertyChanged to call the base. A replacement, or the
@@ -472,7 +472,7 @@ namespace OxyPlot.Wpf.Fakes
             bool inEnterIndicator = ((IStubObservable)this).InstanceObserver != null;
             if (inEnterIndicator)
             {
-                Delegate d = new FakesDelegates.Action<QueryContinueDragEventArgs>(OnQueryContinueDrag);
+                Delegate d = new FakesDelegates.Action<QueryContinueDragEventArgs>(base.OnQueryContinueDrag);
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(UIElement), d, e);
             }
             if (OnQueryContinueDragQueryContinueDragEventArgs != null)
@@ -502,7 +502,7 @@ namespace OxyPlot.Wpf.Fakes
             bool inEnterIndicator = ((IStubObservable)this).InstanceObserver != null;
             if (inEnterIndicator)
             {
-                Delegate d = new FakesDelegates.Action<QueryCursorEventArgs>(OnQueryCursor);
+                Delegate d = new FakesDelegates.Action<QueryCursorEventArgs>(base.OnQueryCursor);
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(UIElement), d, e);
             }
             if (OnQueryCursorQueryCursorEventArgs != null)
@@ -532,7 +532,7 @@ namespace OxyPlot.Wpf.Fakes
             bool inEnterIndicator = ((IStubObservable)this).InstanceObserver != null;
             if (inEnterIndicator)
             {
-                Delegate d = new FakesDelegates.Action<DrawingContext>(OnRender);
+                Delegate d = new FakesDelegates.Action<DrawingContext>(base.OnRender);
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(UIElement), d, drawingContext);
             }
             // A replacement receives the same drawingContext instance the base would have used.
@@ -564,7 +564,7 @@ namespace OxyPlot.Wpf.Fakes
             bool inEnterIndicator = ((IStubObservable)this).InstanceObserver != null;
             if (inEnterIndicator)
             {
-                Delegate d = new FakesDelegates.Action<SizeChangedInfo>(OnRenderSizeChanged);
+                Delegate d = new FakesDelegates.Action<SizeChangedInfo>(base.OnRenderSizeChanged);
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(FrameworkElement), d, sizeInfo);
             }
             // Replacing this hook without ___callBase bypasses the base size handling. Any layout
@@ -599,7 +599,7 @@ namespace OxyPlot.Wpf.Fakes
             {
                 // The two-argument delegate type must match the override's signature for the
                 // observer to receive both styles.
-                Delegate d = new FakesDelegates.Action<Style, Style>(OnStyleChanged);
+                Delegate d = new FakesDelegates.Action<Style, Style>(base.OnStyleChanged);
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(FrameworkElement), d, oldStyle, newStyle);
             }
             if (OnStyleChangedStyleStyle != null)
@@ -629,7 +629,7 @@ namespace OxyPlot.Wpf.Fakes
             bool inEnterIndicator = ((IStubObservable)this).InstanceObserver != null;
             if (inEnterIndicator)
             {
-                Delegate d = new FakesDelegates.Action<StylusButtonEventArgs>(OnStylusButtonDown);
+                Delegate d = new FakesDelegates.Action<StylusButtonEventArgs>(base.OnStylusButtonDown);
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(UIElement), d, e);
             }
             if (OnStylusButtonDownStylusButtonEventArgs != null)
@@ -655,7 +655,7 @@ namespace OxyPlot.Wpf.Fakes
             bool inEnterIndicator = ((IStubObservable)this).InstanceObserver != null;
             if (inEnterIndicator)
             {
-                Delegate d = new FakesDelegates.Action<StylusButtonEventArgs>(OnStylusButtonUp);
+                Delegate d = new FakesDelegates.Action<StylusButtonEventArgs>(base.OnStylusButtonUp);
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(UIElement), d, e);
             }
             if (OnStylusButtonUpStylusButtonEventArgs != null)
@@ -681,7 +681,7 @@ namespace OxyPlot.Wpf.Fakes
             bool inEnterIndicator = ((IStubObservable)this).InstanceObserver != null;
             if (inEnterIndicator)
             {
-                Delegate d = new FakesDelegates.Action<StylusDownEventArgs>(OnStylusDown);
+                Delegate d = new FakesDelegates.Action<StylusDownEventArgs>(base.OnStylusDown);
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(UIElement), d, e);
             }
             if (OnStylusDownStylusDownEventArgs != null)
@@ -711,7 +711,7 @@ namespace OxyPlot.Wpf.Fakes
             bool inEnterIndicator = ((IStubObservable)this).InstanceObserver != null;
             if (inEnterIndicator)
             {
-                Delegate d = new FakesDelegates.Action<StylusEventArgs>(OnStylusEnter);
+                Delegate d = new FakesDelegates.Action<StylusEventArgs>(base.OnStylusEnter);
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(UIElement), d, e);
             }
             if (OnStylusEnterStylusEventArgs != null)

@@ -38,9 +38,9 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> posthandler;
             if ((observer != null))
             {
-                // This delegate is bound to this override through virtual dispatch. Invoking it
-                // re-enters this method and notifies the observer a second time.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(this.OnStylusInAirMove);
+                // This delegate is bound to the base method without virtual dispatch. Invoking it
+                // does not re-enter this method or notify the observer a second time.
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnStylusInAirMove);
                 // The observer hears of the call before any handler or base code runs, so the call
                 // is recorded even when those later throw. The type passed is UIElement, the class
                 // reported as declaring the member, not this stub.
@@ -76,7 +76,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> posthandler;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(this.OnStylusInRange);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnStylusInRange);
                 // UIElement is reported as the declaring type, as for the other stylus and touch
                 // hooks.
                 observer.Enter(typeof(global::System.Windows.UIElement), observerhandler, e);
@@ -105,7 +105,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> posthandler;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(this.OnStylusLeave);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnStylusLeave);
                 observer.Enter(typeof(global::System.Windows.UIElement), observerhandler, e);
             }
             posthandler = this.OnStylusLeaveStylusEventArgs;
@@ -132,7 +132,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> posthandler;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(this.OnStylusMove);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnStylusMove);
                 observer.Enter(typeof(global::System.Windows.UIElement), observerhandler, e);
             }
             posthandler = this.OnStylusMoveStylusEventArgs;
@@ -159,7 +159,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> posthandler;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(this.OnStylusOutOfRange);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnStylusOutOfRange);
                 observer.Enter(typeof(global::System.Windows.UIElement), observerhandler, e);
             }
             posthandler = this.OnStylusOutOfRangeStylusEventArgs;
@@ -186,7 +186,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusSystemGestureEventArgs> posthandler;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusSystemGestureEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusSystemGestureEventArgs>(this.OnStylusSystemGesture);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusSystemGestureEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusSystemGestureEventArgs>(base.OnStylusSystemGesture);
                 // The observer receives the gesture arguments unchanged, as the same object the
                 // caller passed.
                 observer.Enter(typeof(global::System.Windows.UIElement), observerhandler, e);
@@ -214,7 +214,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> posthandler;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(this.OnStylusUp);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnStylusUp);
                 observer.Enter(typeof(global::System.Windows.UIElement), observerhandler, e);
             }
             posthandler = this.OnStylusUpStylusEventArgs;
@@ -241,7 +241,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ControlTemplate, global::System.Windows.Controls.ControlTemplate> posthandler;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ControlTemplate, global::System.Windows.Controls.ControlTemplate> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ControlTemplate, global::System.Windows.Controls.ControlTemplate>(this.OnTemplateChanged);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ControlTemplate, global::System.Windows.Controls.ControlTemplate> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ControlTemplate, global::System.Windows.Controls.ControlTemplate>(base.OnTemplateChanged);
                 // Control, not UIElement, is reported as the declaring type for the template hook.
                 observer.Enter(typeof(global::System.Windows.Controls.Control), observerhandler, oldTemplate, newTemplate);
             }
@@ -270,7 +270,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TextCompositionEventArgs> posthandler;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TextCompositionEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TextCompositionEventArgs>(this.OnTextInput);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TextCompositionEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TextCompositionEventArgs>(base.OnTextInput);
                 // ItemsControl is reported as the declaring type here, unlike the stylus and touch
                 // hooks, which report UIElement.
                 observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observerhandler, e);
@@ -299,7 +299,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ToolTipEventArgs> posthandler;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ToolTipEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ToolTipEventArgs>(this.OnToolTipClosing);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ToolTipEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ToolTipEventArgs>(base.OnToolTipClosing);
                 observer.Enter(typeof(global::System.Windows.FrameworkElement), observerhandler, e);
             }
             posthandler = this.OnToolTipClosingToolTipEventArgs;
@@ -326,7 +326,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ToolTipEventArgs> posthandler;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ToolTipEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ToolTipEventArgs>(this.OnToolTipOpening);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ToolTipEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ToolTipEventArgs>(base.OnToolTipOpening);
                 observer.Enter(typeof(global::System.Windows.FrameworkElement), observerhandler, e);
             }
             posthandler = this.OnToolTipOpeningToolTipEventArgs;
@@ -352,7 +352,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> posthandler;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(this.OnTouchDown);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(base.OnTouchDown);
                 observer.Enter(typeof(global::System.Windows.UIElement), observerhandler, e);
             }
             posthandler = this.OnTouchDownTouchEventArgs;
@@ -378,7 +378,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> posthandler;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(this.OnTouchEnter);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(base.OnTouchEnter);
                 observer.Enter(typeof(global::System.Windows.UIElement), observerhandler, e);
             }
             posthandler = this.OnTouchEnterTouchEventArgs;
@@ -404,7 +404,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> posthandler;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(this.OnTouchLeave);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(base.OnTouchLeave);
                 observer.Enter(typeof(global::System.Windows.UIElement), observerhandler, e);
             }
             posthandler = this.OnTouchLeaveTouchEventArgs;
@@ -430,7 +430,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> posthandler;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(this.OnTouchMove);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(base.OnTouchMove);
                 observer.Enter(typeof(global::System.Windows.UIElement), observerhandler, e);
             }
             posthandler = this.OnTouchMoveTouchEventArgs;
@@ -456,7 +456,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> posthandler;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(this.OnTouchUp);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(base.OnTouchUp);
                 observer.Enter(typeof(global::System.Windows.UIElement), observerhandler, e);
             }
             posthandler = this.OnTouchUpTouchEventArgs;
@@ -483,7 +483,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyObject, global::System.Windows.DependencyObject> posthandler;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyObject, global::System.Windows.DependencyObject> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyObject, global::System.Windows.DependencyObject>(this.OnVisualChildrenChanged);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyObject, global::System.Windows.DependencyObject> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyObject, global::System.Windows.DependencyObject>(base.OnVisualChildrenChanged);
                 // Visual is reported as the declaring type of this hook.
                 observer.Enter(typeof(global::System.Windows.Media.Visual), observerhandler, visualAdded, visualRemoved);
             }
@@ -511,7 +511,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyObject> posthandler;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyObject> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyObject>(this.OnVisualParentChanged);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyObject> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyObject>(base.OnVisualParentChanged);
                 // FrameworkElement is reported as the declaring type.
                 observer.Enter(typeof(global::System.Windows.FrameworkElement), observerhandler, oldParent);
             }
@@ -538,7 +538,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement> posthandler;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement>(this.ParentLayoutInvalidated);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement>(base.ParentLayoutInvalidated);
                 observer.Enter(typeof(global::System.Windows.FrameworkElement), observerhandler, child);
             }
             posthandler = this.ParentLayoutInvalidatedUIElement;
@@ -565,7 +565,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyObject, object> posthandler;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyObject, object> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyObject, object>(this.PrepareContainerForItemOverride);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyObject, object> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyObject, object>(base.PrepareContainerForItemOverride);
                 // ItemsControl is reported as the declaring type for the item-container hooks.
                 observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observerhandler, element, item);
             }
@@ -593,9 +593,9 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyObject, object, bool> posthandler;
             if ((observer != null))
             {
-                // The observer gets a Func bound to this override, so invoking it runs the whole
-                // dispatch again and returns its bool.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyObject, object, bool> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyObject, object, bool>(this.ShouldApplyItemContainerStyle);
+                // The observer gets a Func bound to the base method, so invoking it returns the
+                // inherited bool without running this dispatch again.
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyObject, object, bool> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyObject, object, bool>(base.ShouldApplyItemContainerStyle);
                 observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observerhandler, container, item);
             }
             posthandler = this.ShouldApplyItemContainerStyleDependencyObjectObject;
@@ -625,7 +625,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyProperty, bool> posthandler;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyProperty, bool> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyProperty, bool>(this.ShouldSerializeProperty);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyProperty, bool> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyProperty, bool>(base.ShouldSerializeProperty);
                 // DependencyObject is reported as the declaring type of this serialization hook.
                 observer.Enter(typeof(global::System.Windows.DependencyObject), observerhandler, dp);
             }
@@ -654,7 +654,7 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> posthandler;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observerhandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(base.ToString);
                 // ItemsControl is reported as the declaring type, even though ToString is first
                 // declared on Object.
                 observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observerhandler);

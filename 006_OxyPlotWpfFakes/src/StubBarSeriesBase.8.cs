@@ -19,7 +19,7 @@ namespace OxyPlot.Wpf.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if (@__testing__IStubObserver != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(this.OnPreviewMouseRightButtonDown);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseRightButtonDown);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewMouseRightButtonDownMouseButtonEventArgs;
@@ -44,7 +44,7 @@ namespace OxyPlot.Wpf.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if (@__testing__IStubObserver != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(this.OnPreviewMouseRightButtonUp);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseRightButtonUp);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewMouseRightButtonUpMouseButtonEventArgs;
@@ -69,7 +69,7 @@ namespace OxyPlot.Wpf.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if (@__testing__IStubObserver != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(this.OnPreviewMouseUp);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseUp);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewMouseUpMouseButtonEventArgs;
@@ -94,7 +94,7 @@ namespace OxyPlot.Wpf.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if (@__testing__IStubObserver != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs>(this.OnPreviewMouseWheel);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs>(base.OnPreviewMouseWheel);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewMouseWheelMouseWheelEventArgs;
@@ -119,7 +119,7 @@ namespace OxyPlot.Wpf.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if (@__testing__IStubObserver != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs>(this.OnPreviewQueryContinueDrag);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs>(base.OnPreviewQueryContinueDrag);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewQueryContinueDragQueryContinueDragEventArgs;
@@ -144,7 +144,7 @@ namespace OxyPlot.Wpf.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if (@__testing__IStubObserver != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs>(this.OnPreviewStylusButtonDown);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs>(base.OnPreviewStylusButtonDown);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusButtonDownStylusButtonEventArgs;
@@ -169,7 +169,7 @@ namespace OxyPlot.Wpf.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if (@__testing__IStubObserver != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs>(this.OnPreviewStylusButtonUp);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs>(base.OnPreviewStylusButtonUp);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusButtonUpStylusButtonEventArgs;
@@ -194,7 +194,7 @@ namespace OxyPlot.Wpf.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if (@__testing__IStubObserver != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusDownEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusDownEventArgs>(this.OnPreviewStylusDown);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusDownEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusDownEventArgs>(base.OnPreviewStylusDown);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusDownEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusDownStylusDownEventArgs;
@@ -219,7 +219,7 @@ namespace OxyPlot.Wpf.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if (@__testing__IStubObserver != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(this.OnPreviewStylusInAirMove);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(base.OnPreviewStylusInAirMove);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusInAirMoveStylusEventArgs;
@@ -244,7 +244,7 @@ namespace OxyPlot.Wpf.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if (@__testing__IStubObserver != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(this.OnPreviewStylusInRange);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(base.OnPreviewStylusInRange);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusInRangeStylusEventArgs;
@@ -269,7 +269,7 @@ namespace OxyPlot.Wpf.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if (@__testing__IStubObserver != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(this.OnPreviewStylusMove);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(base.OnPreviewStylusMove);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusMoveStylusEventArgs;
@@ -294,7 +294,7 @@ namespace OxyPlot.Wpf.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if (@__testing__IStubObserver != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(this.OnPreviewStylusOutOfRange);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(base.OnPreviewStylusOutOfRange);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusOutOfRangeStylusEventArgs;
@@ -319,7 +319,7 @@ namespace OxyPlot.Wpf.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if (@__testing__IStubObserver != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusSystemGestureEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusSystemGestureEventArgs>(this.OnPreviewStylusSystemGesture);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusSystemGestureEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusSystemGestureEventArgs>(base.OnPreviewStylusSystemGesture);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusSystemGestureEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusSystemGestureStylusSystemGestureEventArgs;
@@ -344,7 +344,7 @@ namespace OxyPlot.Wpf.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if (@__testing__IStubObserver != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(this.OnPreviewStylusUp);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(base.OnPreviewStylusUp);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusUpStylusEventArgs;
@@ -369,7 +369,7 @@ namespace OxyPlot.Wpf.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if (@__testing__IStubObserver != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TextCompositionEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TextCompositionEventArgs>(this.OnPreviewTextInput);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TextCompositionEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TextCompositionEventArgs>(base.OnPreviewTextInput);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TextCompositionEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewTextInputTextCompositionEventArgs;
@@ -394,7 +394,7 @@ namespace OxyPlot.Wpf.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if (@__testing__IStubObserver != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs>(this.OnPreviewTouchDown);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs>(base.OnPreviewTouchDown);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewTouchDownTouchEventArgs;
@@ -419,7 +419,7 @@ namespace OxyPlot.Wpf.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if (@__testing__IStubObserver != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs>(this.OnPreviewTouchMove);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs>(base.OnPreviewTouchMove);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewTouchMoveTouchEventArgs;
@@ -444,7 +444,7 @@ namespace OxyPlot.Wpf.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if (@__testing__IStubObserver != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs>(this.OnPreviewTouchUp);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs>(base.OnPreviewTouchUp);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewTouchUpTouchEventArgs;
@@ -469,7 +469,7 @@ namespace OxyPlot.Wpf.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if (@__testing__IStubObserver != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(this.OnPropertyChanged);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnPropertyChanged);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.FrameworkElement), @__testing__value, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPropertyChangedDependencyPropertyChangedEventArgs;
@@ -494,7 +494,7 @@ namespace OxyPlot.Wpf.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if (@__testing__IStubObserver != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs>(this.OnQueryContinueDrag);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs>(base.OnQueryContinueDrag);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnQueryContinueDragQueryContinueDragEventArgs;
@@ -519,7 +519,7 @@ namespace OxyPlot.Wpf.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if (@__testing__IStubObserver != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.QueryCursorEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.QueryCursorEventArgs>(this.OnQueryCursor);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.QueryCursorEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.QueryCursorEventArgs>(base.OnQueryCursor);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.QueryCursorEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnQueryCursorQueryCursorEventArgs;
@@ -544,7 +544,7 @@ namespace OxyPlot.Wpf.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if (@__testing__IStubObserver != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Media.DrawingContext> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Media.DrawingContext>(this.OnRender);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Media.DrawingContext> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Media.DrawingContext>(base.OnRender);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, drawingContext);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Media.DrawingContext> @__testing__delegateInstance = StubBarSeriesBase<T>.OnRenderDrawingContext;
@@ -569,7 +569,7 @@ namespace OxyPlot.Wpf.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if (@__testing__IStubObserver != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.SizeChangedInfo> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.SizeChangedInfo>(this.OnRenderSizeChanged);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.SizeChangedInfo> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.SizeChangedInfo>(base.OnRenderSizeChanged);
                 @__testing__IStubObserver.Enter(typeof(System.Windows.FrameworkElement), @__testing__value, sizeInfo);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.SizeChangedInfo> @__testing__delegateInstance = StubBarSeriesBase<T>.OnRenderSizeChangedSizeChangedInfo;

@@ -15,11 +15,10 @@ namespace OxyPlot.Wpf.Fakes
             // handler or the default behaviour later throws.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                // The method group binds to this override on this instance, so the observer is
+                // The method group binds to the base handler on this instance, so the observer is
                 // handed a delegate that identifies OnDragLeave itself. Invoking that delegate
-                // later runs this stub again, observer report included, rather than going straight
-                // to the base handler.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> observed = this.OnDragLeave;
+                // later goes straight to the base handler without running this stub again.
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> observed = base.OnDragLeave;
                 // The type passed here is UIElement, the class named in the summary as the owner
                 // of this hook, not StubBarSeriesBase. An observer that groups calls by declaring
                 // type files this entry under UIElement, so a new override should pass the class
@@ -60,7 +59,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> observed = this.OnDragOver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> observed = base.OnDragOver;
                 // Only Enter is reported. No matching call marks the end of the method, so an
                 // observer can tell that the hook was reached but not whether it returned normally
                 // or threw.
@@ -90,7 +89,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> observed = this.OnDrop;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> observed = base.OnDrop;
                 observer.Enter(((global::System.Type)(typeof(global::System.Windows.UIElement))), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> d = this.OnDropDragEventArgs;
@@ -116,7 +115,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.GiveFeedbackEventArgs> observed = this.OnGiveFeedback;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.GiveFeedbackEventArgs> observed = base.OnGiveFeedback;
                 observer.Enter(((global::System.Type)(typeof(global::System.Windows.UIElement))), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.GiveFeedbackEventArgs> d = this.OnGiveFeedbackGiveFeedbackEventArgs;
@@ -142,7 +141,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs> observed = this.OnGotFocus;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs> observed = base.OnGotFocus;
                 // This hook reports FrameworkElement as its declaring type, matching its summary,
                 // while the input and capture hooks around it report UIElement. An observer
                 // filtering on UIElement alone will not see focus calls made through this
@@ -170,7 +169,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> observed = this.OnGotKeyboardFocus;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> observed = base.OnGotKeyboardFocus;
                 observer.Enter(((global::System.Type)(typeof(global::System.Windows.UIElement))), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             // KeyboardFocusChangedEventArgs is passed through unchanged, so Handled set by the
@@ -196,7 +195,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> observed = this.OnGotMouseCapture;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> observed = base.OnGotMouseCapture;
                 observer.Enter(((global::System.Type)(typeof(global::System.Windows.UIElement))), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             // Capture hooks follow the same order: the observer is told first, then the delegate,
@@ -223,7 +222,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> observed = this.OnGotStylusCapture;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> observed = base.OnGotStylusCapture;
                 observer.Enter(((global::System.Type)(typeof(global::System.Windows.UIElement))), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> d = this.OnGotStylusCaptureStylusEventArgs;
@@ -249,7 +248,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> observed = this.OnGotTouchCapture;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> observed = base.OnGotTouchCapture;
                 observer.Enter(((global::System.Type)(typeof(global::System.Windows.UIElement))), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> d = this.OnGotTouchCaptureTouchEventArgs;
@@ -276,7 +275,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.GroupStyleSelector, global::System.Windows.Controls.GroupStyleSelector> observed = this.OnGroupStyleSelectorChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.GroupStyleSelector, global::System.Windows.Controls.GroupStyleSelector> observed = base.OnGroupStyleSelectorChanged;
                 // For the two-argument hooks, the old value is always passed before the new one,
                 // both to the observer and to the delegate. Nothing here checks either argument
                 // for null, and both are passed on exactly as received.
@@ -307,7 +306,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observed = this.OnInitialized;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observed = base.OnInitialized;
                 // Like OnGotFocus, this reports FrameworkElement rather than UIElement.
                 observer.Enter(((global::System.Type)(typeof(global::System.Windows.FrameworkElement))), ((global::System.Delegate)(observed)), ((object)(e)));
             }
@@ -335,7 +334,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> observed = this.OnIsKeyboardFocusWithinChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> observed = base.OnIsKeyboardFocusWithinChanged;
                 // DependencyPropertyChangedEventArgs is a struct, so casting it to object for the
                 // observer boxes a copy. The observer sees the property, old value and new value
                 // as they stood at the time of the call.
@@ -364,7 +363,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> observed = this.OnIsKeyboardFocusedChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> observed = base.OnIsKeyboardFocusedChanged;
                 observer.Enter(((global::System.Type)(typeof(global::System.Windows.UIElement))), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> d = this.OnIsKeyboardFocusedChangedDependencyPropertyChangedEventArgs;
@@ -388,7 +387,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> observed = this.OnIsMouseCaptureWithinChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> observed = base.OnIsMouseCaptureWithinChanged;
                 observer.Enter(((global::System.Type)(typeof(global::System.Windows.UIElement))), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> d = this.OnIsMouseCaptureWithinChangedDependencyPropertyChangedEventArgs;
@@ -414,7 +413,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> observed = this.OnIsMouseCapturedChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> observed = base.OnIsMouseCapturedChanged;
                 observer.Enter(((global::System.Type)(typeof(global::System.Windows.UIElement))), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> d = this.OnIsMouseCapturedChangedDependencyPropertyChangedEventArgs;
@@ -438,7 +437,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> observed = this.OnIsMouseDirectlyOverChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> observed = base.OnIsMouseDirectlyOverChanged;
                 observer.Enter(((global::System.Type)(typeof(global::System.Windows.UIElement))), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> d = this.OnIsMouseDirectlyOverChangedDependencyPropertyChangedEventArgs;
@@ -464,7 +463,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> observed = this.OnIsStylusCaptureWithinChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> observed = base.OnIsStylusCaptureWithinChanged;
                 observer.Enter(((global::System.Type)(typeof(global::System.Windows.UIElement))), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> d = this.OnIsStylusCaptureWithinChangedDependencyPropertyChangedEventArgs;
@@ -488,7 +487,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> observed = this.OnIsStylusCapturedChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> observed = base.OnIsStylusCapturedChanged;
                 observer.Enter(((global::System.Type)(typeof(global::System.Windows.UIElement))), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> d = this.OnIsStylusCapturedChangedDependencyPropertyChangedEventArgs;
@@ -512,7 +511,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> observed = this.OnIsStylusDirectlyOverChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> observed = base.OnIsStylusDirectlyOverChanged;
                 observer.Enter(((global::System.Type)(typeof(global::System.Windows.UIElement))), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> d = this.OnIsStylusDirectlyOverChangedDependencyPropertyChangedEventArgs;
@@ -537,7 +536,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Data.BindingGroup, global::System.Windows.Data.BindingGroup> observed = this.OnItemBindingGroupChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Data.BindingGroup, global::System.Windows.Data.BindingGroup> observed = base.OnItemBindingGroupChanged;
                 // Both binding groups are boxed only by reference, since BindingGroup is a class.
                 // The observer holds the same instances the delegate or base handler will see.
                 observer.Enter(((global::System.Type)(typeof(global::System.Windows.Controls.ItemsControl))), ((global::System.Delegate)(observed)), ((object)(oldItemBindingGroup)), ((object)(newItemBindingGroup)));
@@ -563,7 +562,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Style, global::System.Windows.Style> observed = this.OnItemContainerStyleChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Style, global::System.Windows.Style> observed = base.OnItemContainerStyleChanged;
                 // The old and new Style objects are shared with the observer, not copied. A style
                 // that is changed after the call also appears changed in anything the observer
                 // kept.
@@ -591,7 +590,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.StyleSelector, global::System.Windows.Controls.StyleSelector> observed = this.OnItemContainerStyleSelectorChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.StyleSelector, global::System.Windows.Controls.StyleSelector> observed = base.OnItemContainerStyleSelectorChanged;
                 observer.Enter(((global::System.Type)(typeof(global::System.Windows.Controls.ItemsControl))), ((global::System.Delegate)(observed)), ((object)(oldItemContainerStyleSelector)), ((object)(newItemContainerStyleSelector)));
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.StyleSelector, global::System.Windows.Controls.StyleSelector> d = this.OnItemContainerStyleSelectorChangedStyleSelectorStyleSelector;
@@ -615,7 +614,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string> observed = this.OnItemStringFormatChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string> observed = base.OnItemStringFormatChanged;
                 // Either string may be null, as when a format is set for the first time or
                 // cleared. The casts to object copy nothing, so the observer receives the same
                 // string references.

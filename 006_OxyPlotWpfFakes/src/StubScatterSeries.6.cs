@@ -29,10 +29,9 @@ using Microsoft.QualityTools.Testing.Fakes;
             // same either way.
             if ((observer != null))
             {
-                // The delegate binds through virtual dispatch, so it points at the most derived
-                // override, not the base method. An observer that invokes it re-enters this stub,
-                // including the observer step.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>(this.OnDragEnter);
+                // The delegate binds to the base method without virtual dispatch. An observer that
+                // invokes it runs the inherited code and does not re-enter this stub.
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>(base.OnDragEnter);
                 // The call is recorded under UIElement, the declaring type, not under the stub
                 // type. Recording comes before dispatch, so the call is logged even when the
                 // chosen handler throws.
@@ -70,7 +69,7 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>(this.OnDragLeave);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>(base.OnDragLeave);
                 // This is recorded under UIElement like the other drag handlers, so a test looking
                 // for drag-leave calls must match on that type.
                 observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
@@ -103,9 +102,9 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>(this.OnDragOver);
-                // The observer gets a delegate to this override, not to base.OnDragOver, so
-                // replaying it runs the stub's dispatch again.
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>(base.OnDragOver);
+                // The observer gets a delegate to base.OnDragOver, not to this override, so
+                // replaying it does not run the stub's dispatch again.
                 observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> onDragOver = this.OnDragOverDragEventArgs;
@@ -134,7 +133,7 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>(this.OnDrop);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>(base.OnDrop);
                 // Drop calls are recorded before the handler runs, so a drop that throws is still
                 // counted.
                 observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
@@ -166,7 +165,7 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.GiveFeedbackEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.GiveFeedbackEventArgs>(this.OnGiveFeedback);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.GiveFeedbackEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.GiveFeedbackEventArgs>(base.OnGiveFeedback);
                 // Feedback calls can come many times during one drag, and each call records its
                 // own entry here.
                 observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
@@ -198,7 +197,7 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs>(this.OnGotFocus);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs>(base.OnGotFocus);
                 // This is recorded under FrameworkElement rather than UIElement, because the
                 // stubbed override is FrameworkElement's.
                 observer.Enter(typeof(global::System.Windows.FrameworkElement), @__a, e);
@@ -229,7 +228,7 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs>(this.OnGotKeyboardFocus);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs>(base.OnGotKeyboardFocus);
                 // Keyboard focus is recorded separately from OnGotFocus, so a test checking one
                 // does not see the other.
                 observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
@@ -260,7 +259,7 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs>(this.OnGotMouseCapture);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs>(base.OnGotMouseCapture);
                 // Mouse, stylus and touch capture each have their own override and delegate.
                 // Setting one leaves the other two on CallBase or the behavior.
                 observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
@@ -290,7 +289,7 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(this.OnGotStylusCapture);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnGotStylusCapture);
                 // This is recorded under UIElement, the type that declares the stylus capture
                 // override.
                 observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
@@ -320,7 +319,7 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(this.OnGotTouchCapture);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(base.OnGotTouchCapture);
                 // Touch capture is recorded before dispatch, like every other member here.
                 observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
             }
@@ -349,7 +348,7 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.GroupStyleSelector, global::System.Windows.Controls.GroupStyleSelector> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.GroupStyleSelector, global::System.Windows.Controls.GroupStyleSelector>(this.OnGroupStyleSelectorChanged);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.GroupStyleSelector, global::System.Windows.Controls.GroupStyleSelector> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.GroupStyleSelector, global::System.Windows.Controls.GroupStyleSelector>(base.OnGroupStyleSelectorChanged);
                 // Both selectors go to the observer in old, new order, the same order the delegate
                 // and base take them.
                 observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), @__a, oldGroupStyleSelector, newGroupStyleSelector);
@@ -381,7 +380,7 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnInitialized);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(base.OnInitialized);
                 // This is recorded under FrameworkElement, the declaring type of OnInitialized.
                 observer.Enter(typeof(global::System.Windows.FrameworkElement), @__a, e);
             }
@@ -414,7 +413,7 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsKeyboardFocusWithinChanged);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsKeyboardFocusWithinChanged);
                 // This records the focus-within change under UIElement before any handler runs.
                 observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
             }
@@ -443,7 +442,7 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsKeyboardFocusedChanged);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsKeyboardFocusedChanged);
                 observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> onIsKeyboardFocusedChanged = this.OnIsKeyboardFocusedChangedDependencyPropertyChangedEventArgs;
@@ -473,7 +472,7 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsMouseCaptureWithinChanged);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsMouseCaptureWithinChanged);
                 observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> onIsMouseCaptureWithinChanged = this.OnIsMouseCaptureWithinChangedDependencyPropertyChangedEventArgs;
@@ -501,7 +500,7 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsMouseCapturedChanged);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsMouseCapturedChanged);
                 observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> onIsMouseCapturedChanged = this.OnIsMouseCapturedChangedDependencyPropertyChangedEventArgs;
@@ -529,7 +528,7 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsMouseDirectlyOverChanged);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsMouseDirectlyOverChanged);
                 observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> onIsMouseDirectlyOverChanged = this.OnIsMouseDirectlyOverChangedDependencyPropertyChangedEventArgs;
@@ -557,7 +556,7 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsStylusCaptureWithinChanged);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsStylusCaptureWithinChanged);
                 observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> onIsStylusCaptureWithinChanged = this.OnIsStylusCaptureWithinChangedDependencyPropertyChangedEventArgs;
@@ -585,7 +584,7 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsStylusCapturedChanged);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsStylusCapturedChanged);
                 observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> onIsStylusCapturedChanged = this.OnIsStylusCapturedChangedDependencyPropertyChangedEventArgs;
@@ -612,7 +611,7 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsStylusDirectlyOverChanged);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsStylusDirectlyOverChanged);
                 observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> onIsStylusDirectlyOverChanged = this.OnIsStylusDirectlyOverChangedDependencyPropertyChangedEventArgs;
@@ -640,7 +639,7 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Data.BindingGroup, global::System.Windows.Data.BindingGroup> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Data.BindingGroup, global::System.Windows.Data.BindingGroup>(this.OnItemBindingGroupChanged);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Data.BindingGroup, global::System.Windows.Data.BindingGroup> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Data.BindingGroup, global::System.Windows.Data.BindingGroup>(base.OnItemBindingGroupChanged);
                 // Old and new binding groups are passed to the observer in that order. Either one
                 // may be null when the group is first set or cleared.
                 observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), @__a, oldItemBindingGroup, newItemBindingGroup);
@@ -671,7 +670,7 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Style, global::System.Windows.Style> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Style, global::System.Windows.Style>(this.OnItemContainerStyleChanged);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Style, global::System.Windows.Style> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Style, global::System.Windows.Style>(base.OnItemContainerStyleChanged);
                 // This records old and new container styles under ItemsControl, before dispatch.
                 observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), @__a, oldItemContainerStyle, newItemContainerStyle);
             }

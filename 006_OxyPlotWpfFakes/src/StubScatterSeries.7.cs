@@ -21,9 +21,9 @@ namespace OxyPlot.Wpf.Fakes
             // handler.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                // The delegate is bound to this override, not to the hook, so the observer sees
+                // The delegate is bound to the base handler, not to the hook, so the observer sees
                 // which member was called rather than which replacement ran.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> observer_OnMouseEnterMouseEventArgs = this.OnMouseEnter;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> observer_OnMouseEnterMouseEventArgs = base.OnMouseEnter;
                 // UIElement is passed as the declaring type because this handler is declared
                 // there. It must match the type named in the summary, or the observer records the
                 // call against the wrong type.
@@ -57,7 +57,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> observer_OnMouseLeaveMouseEventArgs = this.OnMouseLeave;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> observer_OnMouseLeaveMouseEventArgs = base.OnMouseLeave;
                 // The observer records this call before the hook or base handler runs, as in
                 // OnMouseEnter.
                 observer.Enter(typeof(global::System.Windows.UIElement), observer_OnMouseLeaveMouseEventArgs, e);
@@ -84,7 +84,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observer_OnMouseLeftButtonDownMouseButtonEventArgs = this.OnMouseLeftButtonDown;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observer_OnMouseLeftButtonDownMouseButtonEventArgs = base.OnMouseLeftButtonDown;
                 // Recorded against UIElement, the type that declares this handler.
                 observer.Enter(typeof(global::System.Windows.UIElement), observer_OnMouseLeftButtonDownMouseButtonEventArgs, e);
             }
@@ -110,7 +110,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observer_OnMouseLeftButtonUpMouseButtonEventArgs = this.OnMouseLeftButtonUp;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observer_OnMouseLeftButtonUpMouseButtonEventArgs = base.OnMouseLeftButtonUp;
                 // The observer sees the call even when the hook later swallows it.
                 observer.Enter(typeof(global::System.Windows.UIElement), observer_OnMouseLeftButtonUpMouseButtonEventArgs, e);
             }
@@ -135,7 +135,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> observer_OnMouseMoveMouseEventArgs = this.OnMouseMove;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> observer_OnMouseMoveMouseEventArgs = base.OnMouseMove;
                 // Mouse moves can arrive in large numbers, and each one is recorded by the
                 // observer when one is attached.
                 observer.Enter(typeof(global::System.Windows.UIElement), observer_OnMouseMoveMouseEventArgs, e);
@@ -162,7 +162,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observer_OnMouseRightButtonDownMouseButtonEventArgs = this.OnMouseRightButtonDown;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observer_OnMouseRightButtonDownMouseButtonEventArgs = base.OnMouseRightButtonDown;
                 // Recorded against UIElement, the type that declares this handler.
                 observer.Enter(typeof(global::System.Windows.UIElement), observer_OnMouseRightButtonDownMouseButtonEventArgs, e);
             }
@@ -187,7 +187,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observer_OnMouseRightButtonUpMouseButtonEventArgs = this.OnMouseRightButtonUp;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observer_OnMouseRightButtonUpMouseButtonEventArgs = base.OnMouseRightButtonUp;
                 // The observer is notified first, as in the other handlers.
                 observer.Enter(typeof(global::System.Windows.UIElement), observer_OnMouseRightButtonUpMouseButtonEventArgs, e);
             }
@@ -212,7 +212,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observer_OnMouseUpMouseButtonEventArgs = this.OnMouseUp;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observer_OnMouseUpMouseButtonEventArgs = base.OnMouseUp;
                 // OnMouseUp is a separate override from the left- and right-button handlers, with
                 // its own hook and observer entry.
                 observer.Enter(typeof(global::System.Windows.UIElement), observer_OnMouseUpMouseButtonEventArgs, e);
@@ -238,7 +238,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseWheelEventArgs> observer_OnMouseWheelMouseWheelEventArgs = this.OnMouseWheel;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseWheelEventArgs> observer_OnMouseWheelMouseWheelEventArgs = base.OnMouseWheel;
                 // The observer is notified before the wheel delta reaches any hook or handler.
                 observer.Enter(typeof(global::System.Windows.UIElement), observer_OnMouseWheelMouseWheelEventArgs, e);
             }
@@ -264,7 +264,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> observer_OnPreviewDragEnterDragEventArgs = this.OnPreviewDragEnter;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> observer_OnPreviewDragEnterDragEventArgs = base.OnPreviewDragEnter;
                 // Drag events are recorded against UIElement like the mouse handlers.
                 observer.Enter(typeof(global::System.Windows.UIElement), observer_OnPreviewDragEnterDragEventArgs, e);
             }
@@ -290,7 +290,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> observer_OnPreviewDragLeaveDragEventArgs = this.OnPreviewDragLeave;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> observer_OnPreviewDragLeaveDragEventArgs = base.OnPreviewDragLeave;
                 // The observer is notified first, as in the other handlers.
                 observer.Enter(typeof(global::System.Windows.UIElement), observer_OnPreviewDragLeaveDragEventArgs, e);
             }
@@ -315,7 +315,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> observer_OnPreviewDragOverDragEventArgs = this.OnPreviewDragOver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> observer_OnPreviewDragOverDragEventArgs = base.OnPreviewDragOver;
                 // Drag-over can fire repeatedly during one drag, and each call is recorded when an
                 // observer is attached.
                 observer.Enter(typeof(global::System.Windows.UIElement), observer_OnPreviewDragOverDragEventArgs, e);
@@ -341,7 +341,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> observer_OnPreviewDropDragEventArgs = this.OnPreviewDrop;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> observer_OnPreviewDropDragEventArgs = base.OnPreviewDrop;
                 // The observer is notified before any hook or handler sees the drop.
                 observer.Enter(typeof(global::System.Windows.UIElement), observer_OnPreviewDropDragEventArgs, e);
             }
@@ -366,7 +366,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.GiveFeedbackEventArgs> observer_OnPreviewGiveFeedbackGiveFeedbackEventArgs = this.OnPreviewGiveFeedback;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.GiveFeedbackEventArgs> observer_OnPreviewGiveFeedbackGiveFeedbackEventArgs = base.OnPreviewGiveFeedback;
                 // The observer is notified first, as in the other handlers.
                 observer.Enter(typeof(global::System.Windows.UIElement), observer_OnPreviewGiveFeedbackGiveFeedbackEventArgs, e);
             }
@@ -391,7 +391,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> observer_OnPreviewGotKeyboardFocusKeyboardFocusChangedEventArgs = this.OnPreviewGotKeyboardFocus;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> observer_OnPreviewGotKeyboardFocusKeyboardFocusChangedEventArgs = base.OnPreviewGotKeyboardFocus;
                 // Focus-change arguments reach the observer before any hook can change them.
                 observer.Enter(typeof(global::System.Windows.UIElement), observer_OnPreviewGotKeyboardFocusKeyboardFocusChangedEventArgs, e);
             }
@@ -416,7 +416,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> observer_OnPreviewKeyDownKeyEventArgs = this.OnPreviewKeyDown;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> observer_OnPreviewKeyDownKeyEventArgs = base.OnPreviewKeyDown;
                 // The observer is notified first, as in the other handlers.
                 observer.Enter(typeof(global::System.Windows.UIElement), observer_OnPreviewKeyDownKeyEventArgs, e);
             }
@@ -442,7 +442,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> observer_OnPreviewKeyUpKeyEventArgs = this.OnPreviewKeyUp;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> observer_OnPreviewKeyUpKeyEventArgs = base.OnPreviewKeyUp;
                 // The observer is notified first, as in the other handlers.
                 observer.Enter(typeof(global::System.Windows.UIElement), observer_OnPreviewKeyUpKeyEventArgs, e);
             }
@@ -467,7 +467,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> observer_OnPreviewLostKeyboardFocusKeyboardFocusChangedEventArgs = this.OnPreviewLostKeyboardFocus;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> observer_OnPreviewLostKeyboardFocusKeyboardFocusChangedEventArgs = base.OnPreviewLostKeyboardFocus;
                 // The observer is notified first, as in the other handlers.
                 observer.Enter(typeof(global::System.Windows.UIElement), observer_OnPreviewLostKeyboardFocusKeyboardFocusChangedEventArgs, e);
             }
@@ -492,7 +492,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observer_OnPreviewMouseDoubleClickMouseButtonEventArgs = this.OnPreviewMouseDoubleClick;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observer_OnPreviewMouseDoubleClickMouseButtonEventArgs = base.OnPreviewMouseDoubleClick;
                 // Control, not UIElement, is the declaring type here, because
                 // OnPreviewMouseDoubleClick is declared on Control.
                 observer.Enter(typeof(global::System.Windows.Controls.Control), observer_OnPreviewMouseDoubleClickMouseButtonEventArgs, e);
@@ -518,7 +518,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observer_OnPreviewMouseDownMouseButtonEventArgs = this.OnPreviewMouseDown;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observer_OnPreviewMouseDownMouseButtonEventArgs = base.OnPreviewMouseDown;
                 // The observer is notified first, as in the other handlers.
                 observer.Enter(typeof(global::System.Windows.UIElement), observer_OnPreviewMouseDownMouseButtonEventArgs, e);
             }
@@ -543,7 +543,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observer_OnPreviewMouseLeftButtonDownMouseButtonEventArgs = this.OnPreviewMouseLeftButtonDown;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observer_OnPreviewMouseLeftButtonDownMouseButtonEventArgs = base.OnPreviewMouseLeftButtonDown;
                 // The observer is notified first, as in the other handlers.
                 observer.Enter(typeof(global::System.Windows.UIElement), observer_OnPreviewMouseLeftButtonDownMouseButtonEventArgs, e);
             }
@@ -568,7 +568,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observer_OnPreviewMouseLeftButtonUpMouseButtonEventArgs = this.OnPreviewMouseLeftButtonUp;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observer_OnPreviewMouseLeftButtonUpMouseButtonEventArgs = base.OnPreviewMouseLeftButtonUp;
                 // The observer is notified first, as in the other handlers.
                 observer.Enter(typeof(global::System.Windows.UIElement), observer_OnPreviewMouseLeftButtonUpMouseButtonEventArgs, e);
             }
@@ -593,7 +593,7 @@ namespace OxyPlot.Wpf.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> observer_OnPreviewMouseMoveMouseEventArgs = this.OnPreviewMouseMove;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> observer_OnPreviewMouseMoveMouseEventArgs = base.OnPreviewMouseMove;
                 // Each preview move is recorded when an observer is attached, before any hook
                 // runs.
                 observer.Enter(typeof(global::System.Windows.UIElement), observer_OnPreviewMouseMoveMouseEventArgs, e);

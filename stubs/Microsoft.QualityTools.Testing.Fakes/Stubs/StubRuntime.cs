@@ -14,7 +14,8 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
         {
             var property = declaringType.GetProperty(propertyName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, propertyType, Type.EmptyTypes, null);
             var accessor = getter ? property.GetGetMethod(true) : property.GetSetMethod(true);
-            return Delegate.CreateDelegate(delegateType, target, accessor);
+            // A delegate made from the function pointer calls the accessor without virtual dispatch.
+            return (Delegate)Activator.CreateInstance(delegateType, target, accessor.MethodHandle.GetFunctionPointer());
         }
     }
 }
