@@ -63,7 +63,7 @@ namespace CommonResources
         {
             // Opens the link through the shell. Marking it handled keeps the hyperlink from
             // navigating inside this window.
-            Process.Start(e.Uri.AbsoluteUri);
+            Process.Start(new ProcessStartInfo(e.Uri.AbsoluteUri) { UseShellExecute = true });
             e.Handled = true;
         }
     }
