@@ -53,6 +53,11 @@ namespace Tests.CalculationCore
             Assert.Equal(-15.5, glycol.MinTemperature, 1.0);
             Assert.InRange(glycol.Density, 1035, 1050);
 
+            // Below that point the mixture is frozen and has no properties.
+            glycol.Temperature = -20;
+            Assert.True(double.IsNaN(glycol.Density));
+            glycol.Temperature = 20;
+
             // A share outside 0..50 is ignored.
             glycol.Part = 60;
             Assert.Equal(30, glycol.Part);
