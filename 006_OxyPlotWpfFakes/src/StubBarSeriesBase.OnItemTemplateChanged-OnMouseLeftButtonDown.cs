@@ -21,13 +21,13 @@ namespace OxyPlot.Wpf.Fakes
                 // Binding the method group to base gives the observer a delegate that identifies
                 // the overridden member. It is built only when an observer is attached, so calls
                 // with no observer do not create it.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate> observerTemp = base.OnItemTemplateChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate> observed = base.OnItemTemplateChanged;
                 // The type passed here is the base class named in the call, not StubBarSeriesBase.
                 // It varies across this class: ItemsControl for the item hooks and OnKeyDown,
                 // UIElement for OnKeyUp and most input hooks, Control for OnMouseDoubleClick, and
                 // Series for OnItemsSourceChanged. An observer that filters or groups calls by
                 // type has to match these exact types.
-                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observerTemp, oldItemTemplate, newItemTemplate);
+                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observed, oldItemTemplate, newItemTemplate);
             }
             // The field is read into a local exactly once, so the null check and the invocation
             // see the same delegate. If a test swaps or clears it on another thread in between,
@@ -62,8 +62,8 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector> observerTemp = base.OnItemTemplateSelectorChanged;
-                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observerTemp, oldItemTemplateSelector, newItemTemplateSelector);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector> observed = base.OnItemTemplateSelectorChanged;
+                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observed, oldItemTemplateSelector, newItemTemplateSelector);
             }
             behaviorTemp = OnItemTemplateSelectorChangedDataTemplateSelectorDataTemplateSelector;
             if (behaviorTemp != null)
@@ -89,8 +89,8 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Specialized.NotifyCollectionChangedEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Specialized.NotifyCollectionChangedEventArgs> observerTemp = base.OnItemsChanged;
-                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observerTemp, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Specialized.NotifyCollectionChangedEventArgs> observed = base.OnItemsChanged;
+                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observed, e);
             }
             behaviorTemp = OnItemsChangedNotifyCollectionChangedEventArgs;
             if (behaviorTemp != null)
@@ -114,8 +114,8 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ItemsPanelTemplate, global::System.Windows.Controls.ItemsPanelTemplate> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ItemsPanelTemplate, global::System.Windows.Controls.ItemsPanelTemplate> observerTemp = base.OnItemsPanelChanged;
-                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observerTemp, oldItemsPanel, newItemsPanel);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ItemsPanelTemplate, global::System.Windows.Controls.ItemsPanelTemplate> observed = base.OnItemsPanelChanged;
+                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observed, oldItemsPanel, newItemsPanel);
             }
             behaviorTemp = OnItemsPanelChangedItemsPanelTemplateItemsPanelTemplate;
             if (behaviorTemp != null)
@@ -139,11 +139,11 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable, global::System.Collections.IEnumerable> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable, global::System.Collections.IEnumerable> observerTemp = base.OnItemsSourceChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable, global::System.Collections.IEnumerable> observed = base.OnItemsSourceChanged;
                 // This is the only hook here recorded against OxyPlot's Series rather than a WPF
                 // base class. Either value may be null when ItemsSource is set for the first time
                 // or cleared.
-                observer.Enter(typeof(global::OxyPlot.Wpf.Series), observerTemp, oldValue, newValue);
+                observer.Enter(typeof(global::OxyPlot.Wpf.Series), observed, oldValue, newValue);
             }
             behaviorTemp = OnItemsSourceChangedIEnumerableIEnumerable;
             if (behaviorTemp != null)
@@ -170,10 +170,10 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> observerTemp = base.OnKeyDown;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> observed = base.OnKeyDown;
                 // Key down is recorded against ItemsControl but key up against UIElement. A test
                 // pairing the two through the observer must not assume one type for both.
-                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observerTemp, e);
+                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observed, e);
             }
             behaviorTemp = OnKeyDownKeyEventArgs;
             if (behaviorTemp != null)
@@ -199,8 +199,8 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> observerTemp = base.OnKeyUp;
-                observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> observed = base.OnKeyUp;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             behaviorTemp = OnKeyUpKeyEventArgs;
             if (behaviorTemp != null)
@@ -226,8 +226,8 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs> observerTemp = base.OnLostFocus;
-                observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs> observed = base.OnLostFocus;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             behaviorTemp = OnLostFocusRoutedEventArgs;
             if (behaviorTemp != null)
@@ -253,8 +253,8 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> observerTemp = base.OnLostKeyboardFocus;
-                observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> observed = base.OnLostKeyboardFocus;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             behaviorTemp = OnLostKeyboardFocusKeyboardFocusChangedEventArgs;
             if (behaviorTemp != null)
@@ -280,8 +280,8 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> observerTemp = base.OnLostMouseCapture;
-                observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> observed = base.OnLostMouseCapture;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             behaviorTemp = OnLostMouseCaptureMouseEventArgs;
             if (behaviorTemp != null)
@@ -307,8 +307,8 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> observerTemp = base.OnLostStylusCapture;
-                observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> observed = base.OnLostStylusCapture;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             behaviorTemp = OnLostStylusCaptureStylusEventArgs;
             if (behaviorTemp != null)
@@ -333,8 +333,8 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> observerTemp = base.OnLostTouchCapture;
-                observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> observed = base.OnLostTouchCapture;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             behaviorTemp = OnLostTouchCaptureTouchEventArgs;
             if (behaviorTemp != null)
@@ -361,8 +361,8 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationBoundaryFeedbackEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationBoundaryFeedbackEventArgs> observerTemp = base.OnManipulationBoundaryFeedback;
-                observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationBoundaryFeedbackEventArgs> observed = base.OnManipulationBoundaryFeedback;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             behaviorTemp = OnManipulationBoundaryFeedbackManipulationBoundaryFeedbackEventArgs;
             if (behaviorTemp != null)
@@ -388,8 +388,8 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationCompletedEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationCompletedEventArgs> observerTemp = base.OnManipulationCompleted;
-                observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationCompletedEventArgs> observed = base.OnManipulationCompleted;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             behaviorTemp = OnManipulationCompletedManipulationCompletedEventArgs;
             if (behaviorTemp != null)
@@ -415,8 +415,8 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationDeltaEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationDeltaEventArgs> observerTemp = base.OnManipulationDelta;
-                observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationDeltaEventArgs> observed = base.OnManipulationDelta;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             behaviorTemp = OnManipulationDeltaManipulationDeltaEventArgs;
             if (behaviorTemp != null)
@@ -441,8 +441,8 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationInertiaStartingEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationInertiaStartingEventArgs> observerTemp = base.OnManipulationInertiaStarting;
-                observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationInertiaStartingEventArgs> observed = base.OnManipulationInertiaStarting;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             behaviorTemp = OnManipulationInertiaStartingManipulationInertiaStartingEventArgs;
             if (behaviorTemp != null)
@@ -468,8 +468,8 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartedEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartedEventArgs> observerTemp = base.OnManipulationStarted;
-                observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartedEventArgs> observed = base.OnManipulationStarted;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             behaviorTemp = OnManipulationStartedManipulationStartedEventArgs;
             if (behaviorTemp != null)
@@ -494,8 +494,8 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartingEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartingEventArgs> observerTemp = base.OnManipulationStarting;
-                observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartingEventArgs> observed = base.OnManipulationStarting;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             behaviorTemp = OnManipulationStartingManipulationStartingEventArgs;
             if (behaviorTemp != null)
@@ -519,10 +519,10 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observerTemp = base.OnMouseDoubleClick;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observed = base.OnMouseDoubleClick;
                 // This is the only hook here recorded against Control. A test filtering observer
                 // entries by UIElement will not see double clicks.
-                observer.Enter(typeof(global::System.Windows.Controls.Control), observerTemp, e);
+                observer.Enter(typeof(global::System.Windows.Controls.Control), observed, e);
             }
             behaviorTemp = OnMouseDoubleClickMouseButtonEventArgs;
             if (behaviorTemp != null)
@@ -548,8 +548,8 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observerTemp = base.OnMouseDown;
-                observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observed = base.OnMouseDown;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             behaviorTemp = OnMouseDownMouseButtonEventArgs;
             if (behaviorTemp != null)
@@ -575,8 +575,8 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> observerTemp = base.OnMouseEnter;
-                observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> observed = base.OnMouseEnter;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             behaviorTemp = OnMouseEnterMouseEventArgs;
             if (behaviorTemp != null)
@@ -600,8 +600,8 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> observerTemp = base.OnMouseLeave;
-                observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> observed = base.OnMouseLeave;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             behaviorTemp = OnMouseLeaveMouseEventArgs;
             if (behaviorTemp != null)
@@ -627,8 +627,8 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> behaviorTemp;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observerTemp = base.OnMouseLeftButtonDown;
-                observer.Enter(typeof(global::System.Windows.UIElement), observerTemp, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observed = base.OnMouseLeftButtonDown;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             behaviorTemp = OnMouseLeftButtonDownMouseButtonEventArgs;
             if (behaviorTemp != null)

@@ -16,21 +16,21 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
                 // The delegate is built only when something is watching, so unobserved event
                 // traffic allocates nothing here. It is bound to the base method of this stub, so
                 // invoking it does not re-enter this override.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnMouseLeftButtonUp);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnMouseLeftButtonUp);
                 // The observer is told before the handler, the base method or the behaviour runs,
                 // so the call is recorded even when one of those throws. UIElement is passed as
                 // the type that declares the method.
-                observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> replacement;
             // The handler is read through the type name, so it is a static member. One assignment
             // applies to every StubBarSeriesBase instance until it is set back to null. Copying it
-            // into f2 keeps the null check and the call on the same delegate.
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnMouseLeftButtonUpMouseButtonEventArgs;
-            if ((f2 != null)) {
+            // into a local keeps the null check and the call on the same delegate.
+            replacement = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnMouseLeftButtonUpMouseButtonEventArgs;
+            if ((replacement != null)) {
                 // The same args object is passed through. Anything the handler sets on it, such as
                 // Handled, is seen by the WPF routing that raised the event.
-                f2(e);
+                replacement(e);
                 // Returning here means neither the base method nor the instance behaviour runs
                 // once a handler exists.
                 return;
@@ -53,15 +53,15 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnMouseMove(System.Windows.Input.MouseEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs>(base.OnMouseMove);
-                observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs>(base.OnMouseMove);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> f2;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> replacement;
             // Static like the other handlers, so a move handler set for one series also catches
             // moves on every other stub instance.
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnMouseMoveMouseEventArgs;
-            if ((f2 != null)) {
-                f2(e);
+            replacement = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnMouseMoveMouseEventArgs;
+            if ((replacement != null)) {
+                replacement(e);
                 return;
             }
             if (this.___callBase) {
@@ -78,13 +78,13 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnMouseRightButtonDown(System.Windows.Input.MouseButtonEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnMouseRightButtonDown);
-                observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnMouseRightButtonDown);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnMouseRightButtonDownMouseButtonEventArgs;
-            if ((f2 != null)) {
-                f2(e);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> replacement;
+            replacement = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnMouseRightButtonDownMouseButtonEventArgs;
+            if ((replacement != null)) {
+                replacement(e);
                 return;
             }
             if (this.___callBase) {
@@ -102,13 +102,13 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnMouseRightButtonUp(System.Windows.Input.MouseButtonEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnMouseRightButtonUp);
-                observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnMouseRightButtonUp);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnMouseRightButtonUpMouseButtonEventArgs;
-            if ((f2 != null)) {
-                f2(e);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> replacement;
+            replacement = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnMouseRightButtonUpMouseButtonEventArgs;
+            if ((replacement != null)) {
+                replacement(e);
                 return;
             }
             if (this.___callBase) {
@@ -125,13 +125,13 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnMouseUp(System.Windows.Input.MouseButtonEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnMouseUp);
-                observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnMouseUp);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnMouseUpMouseButtonEventArgs;
-            if ((f2 != null)) {
-                f2(e);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> replacement;
+            replacement = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnMouseUpMouseButtonEventArgs;
+            if ((replacement != null)) {
+                replacement(e);
                 return;
             }
             if (this.___callBase) {
@@ -148,14 +148,14 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnMouseWheel(System.Windows.Input.MouseWheelEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs>(base.OnMouseWheel);
-                observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs>(base.OnMouseWheel);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> f2;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> replacement;
             // Null here, with ___callBase off, sends every wheel event to the instance behaviour.
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnMouseWheelMouseWheelEventArgs;
-            if ((f2 != null)) {
-                f2(e);
+            replacement = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnMouseWheelMouseWheelEventArgs;
+            if ((replacement != null)) {
+                replacement(e);
                 return;
             }
             if (this.___callBase) {
@@ -173,13 +173,13 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewDragEnter(System.Windows.DragEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs>(base.OnPreviewDragEnter);
-                observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs>(base.OnPreviewDragEnter);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewDragEnterDragEventArgs;
-            if ((f2 != null)) {
-                f2(e);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> replacement;
+            replacement = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewDragEnterDragEventArgs;
+            if ((replacement != null)) {
+                replacement(e);
                 return;
             }
             if (this.___callBase) {
@@ -196,13 +196,13 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewDragLeave(System.Windows.DragEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs>(base.OnPreviewDragLeave);
-                observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs>(base.OnPreviewDragLeave);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewDragLeaveDragEventArgs;
-            if ((f2 != null)) {
-                f2(e);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> replacement;
+            replacement = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewDragLeaveDragEventArgs;
+            if ((replacement != null)) {
+                replacement(e);
                 return;
             }
             if (this.___callBase) {
@@ -219,13 +219,13 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewDragOver(System.Windows.DragEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs>(base.OnPreviewDragOver);
-                observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs>(base.OnPreviewDragOver);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewDragOverDragEventArgs;
-            if ((f2 != null)) {
-                f2(e);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> replacement;
+            replacement = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewDragOverDragEventArgs;
+            if ((replacement != null)) {
+                replacement(e);
                 return;
             }
             if (this.___callBase) {
@@ -242,13 +242,13 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewDrop(System.Windows.DragEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs>(base.OnPreviewDrop);
-                observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs>(base.OnPreviewDrop);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewDropDragEventArgs;
-            if ((f2 != null)) {
-                f2(e);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> replacement;
+            replacement = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewDropDragEventArgs;
+            if ((replacement != null)) {
+                replacement(e);
                 return;
             }
             if (this.___callBase) {
@@ -265,13 +265,13 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewGiveFeedback(System.Windows.GiveFeedbackEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs>(base.OnPreviewGiveFeedback);
-                observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs>(base.OnPreviewGiveFeedback);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewGiveFeedbackGiveFeedbackEventArgs;
-            if ((f2 != null)) {
-                f2(e);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs> replacement;
+            replacement = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewGiveFeedbackGiveFeedbackEventArgs;
+            if ((replacement != null)) {
+                replacement(e);
                 return;
             }
             if (this.___callBase) {
@@ -288,13 +288,13 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewGotKeyboardFocus(System.Windows.Input.KeyboardFocusChangedEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs>(base.OnPreviewGotKeyboardFocus);
-                observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs>(base.OnPreviewGotKeyboardFocus);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewGotKeyboardFocusKeyboardFocusChangedEventArgs;
-            if ((f2 != null)) {
-                f2(e);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> replacement;
+            replacement = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewGotKeyboardFocusKeyboardFocusChangedEventArgs;
+            if ((replacement != null)) {
+                replacement(e);
                 return;
             }
             if (this.___callBase) {
@@ -312,13 +312,13 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewKeyDown(System.Windows.Input.KeyEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs>(base.OnPreviewKeyDown);
-                observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs>(base.OnPreviewKeyDown);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewKeyDownKeyEventArgs;
-            if ((f2 != null)) {
-                f2(e);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> replacement;
+            replacement = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewKeyDownKeyEventArgs;
+            if ((replacement != null)) {
+                replacement(e);
                 return;
             }
             if (this.___callBase) {
@@ -335,13 +335,13 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewKeyUp(System.Windows.Input.KeyEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs>(base.OnPreviewKeyUp);
-                observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs>(base.OnPreviewKeyUp);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewKeyUpKeyEventArgs;
-            if ((f2 != null)) {
-                f2(e);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> replacement;
+            replacement = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewKeyUpKeyEventArgs;
+            if ((replacement != null)) {
+                replacement(e);
                 return;
             }
             if (this.___callBase) {
@@ -358,13 +358,13 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewLostKeyboardFocus(System.Windows.Input.KeyboardFocusChangedEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs>(base.OnPreviewLostKeyboardFocus);
-                observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs>(base.OnPreviewLostKeyboardFocus);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewLostKeyboardFocusKeyboardFocusChangedEventArgs;
-            if ((f2 != null)) {
-                f2(e);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> replacement;
+            replacement = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewLostKeyboardFocusKeyboardFocusChangedEventArgs;
+            if ((replacement != null)) {
+                replacement(e);
                 return;
             }
             if (this.___callBase) {
@@ -381,15 +381,15 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewMouseDoubleClick(System.Windows.Input.MouseButtonEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseDoubleClick);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseDoubleClick);
                 // Control is passed here instead of UIElement. Observers that group calls by
                 // declaring type list double clicks apart from the other mouse overrides.
-                observer.Enter(typeof(global::System.Windows.Controls.Control), listInstance, e);
+                observer.Enter(typeof(global::System.Windows.Controls.Control), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseDoubleClickMouseButtonEventArgs;
-            if ((f2 != null)) {
-                f2(e);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> replacement;
+            replacement = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseDoubleClickMouseButtonEventArgs;
+            if ((replacement != null)) {
+                replacement(e);
                 return;
             }
             if (this.___callBase) {
@@ -406,13 +406,13 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewMouseDown(System.Windows.Input.MouseButtonEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseDown);
-                observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseDown);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseDownMouseButtonEventArgs;
-            if ((f2 != null)) {
-                f2(e);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> replacement;
+            replacement = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseDownMouseButtonEventArgs;
+            if ((replacement != null)) {
+                replacement(e);
                 return;
             }
             if (this.___callBase) {
@@ -429,13 +429,13 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewMouseLeftButtonDown(System.Windows.Input.MouseButtonEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseLeftButtonDown);
-                observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseLeftButtonDown);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseLeftButtonDownMouseButtonEventArgs;
-            if ((f2 != null)) {
-                f2(e);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> replacement;
+            replacement = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseLeftButtonDownMouseButtonEventArgs;
+            if ((replacement != null)) {
+                replacement(e);
                 return;
             }
             if (this.___callBase) {
@@ -452,13 +452,13 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewMouseLeftButtonUp(System.Windows.Input.MouseButtonEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseLeftButtonUp);
-                observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseLeftButtonUp);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseLeftButtonUpMouseButtonEventArgs;
-            if ((f2 != null)) {
-                f2(e);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> replacement;
+            replacement = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseLeftButtonUpMouseButtonEventArgs;
+            if ((replacement != null)) {
+                replacement(e);
                 return;
             }
             if (this.___callBase) {
@@ -475,13 +475,13 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewMouseMove(System.Windows.Input.MouseEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs>(base.OnPreviewMouseMove);
-                observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs>(base.OnPreviewMouseMove);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseMoveMouseEventArgs;
-            if ((f2 != null)) {
-                f2(e);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> replacement;
+            replacement = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseMoveMouseEventArgs;
+            if ((replacement != null)) {
+                replacement(e);
                 return;
             }
             if (this.___callBase) {
@@ -498,13 +498,13 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewMouseRightButtonDown(System.Windows.Input.MouseButtonEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseRightButtonDown);
-                observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseRightButtonDown);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseRightButtonDownMouseButtonEventArgs;
-            if ((f2 != null)) {
-                f2(e);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> replacement;
+            replacement = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseRightButtonDownMouseButtonEventArgs;
+            if ((replacement != null)) {
+                replacement(e);
                 return;
             }
             if (this.___callBase) {
@@ -521,13 +521,13 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewMouseRightButtonUp(System.Windows.Input.MouseButtonEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseRightButtonUp);
-                observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseRightButtonUp);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseRightButtonUpMouseButtonEventArgs;
-            if ((f2 != null)) {
-                f2(e);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> replacement;
+            replacement = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseRightButtonUpMouseButtonEventArgs;
+            if ((replacement != null)) {
+                replacement(e);
                 return;
             }
             if (this.___callBase) {
@@ -544,13 +544,13 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewMouseUp(System.Windows.Input.MouseButtonEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseUp);
-                observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseUp);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> f2;
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseUpMouseButtonEventArgs;
-            if ((f2 != null)) {
-                f2(e);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> replacement;
+            replacement = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseUpMouseButtonEventArgs;
+            if ((replacement != null)) {
+                replacement(e);
                 return;
             }
             if (this.___callBase) {
@@ -567,15 +567,15 @@ namespace OxyPlot.Wpf.Fakes {using Microsoft.QualityTools.Testing.Fakes;using Mi
         protected override void OnPreviewMouseWheel(System.Windows.Input.MouseWheelEventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> listInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs>(base.OnPreviewMouseWheel);
-                observer.Enter(typeof(global::System.Windows.UIElement), listInstance, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs>(base.OnPreviewMouseWheel);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> f2;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> replacement;
             // Null here, with ___callBase off, passes preview wheel events to the instance
             // behaviour, just as OnMouseWheel does.
-            f2 = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseWheelMouseWheelEventArgs;
-            if ((f2 != null)) {
-                f2(e);
+            replacement = global::OxyPlot.Wpf.Fakes.StubBarSeriesBase.OnPreviewMouseWheelMouseWheelEventArgs;
+            if ((replacement != null)) {
+                replacement(e);
                 return;
             }
             if (this.___callBase) {

@@ -16,16 +16,16 @@ namespace OxyPlot.Wpf.Fakes
         /// </summary>
         protected override void OnPreviewMouseRightButtonDown(System.Windows.Input.MouseButtonEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if (@__testing__IStubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseRightButtonDown);
-                @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseRightButtonDown);
+                observer.Enter(typeof(System.Windows.UIElement), observed, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewMouseRightButtonDownMouseButtonEventArgs;
-            if ((@__testing__delegateInstance != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> replacement = StubBarSeriesBase<T>.OnPreviewMouseRightButtonDownMouseButtonEventArgs;
+            if ((replacement != null))
             {
-                @__testing__delegateInstance(e);
+                replacement(e);
                 return;
             }
             if ((this.___callBase == true))
@@ -41,16 +41,16 @@ namespace OxyPlot.Wpf.Fakes
         /// </summary>
         protected override void OnPreviewMouseRightButtonUp(System.Windows.Input.MouseButtonEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if (@__testing__IStubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseRightButtonUp);
-                @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseRightButtonUp);
+                observer.Enter(typeof(System.Windows.UIElement), observed, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewMouseRightButtonUpMouseButtonEventArgs;
-            if ((@__testing__delegateInstance != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> replacement = StubBarSeriesBase<T>.OnPreviewMouseRightButtonUpMouseButtonEventArgs;
+            if ((replacement != null))
             {
-                @__testing__delegateInstance(e);
+                replacement(e);
                 return;
             }
             if ((this.___callBase == true))
@@ -66,16 +66,16 @@ namespace OxyPlot.Wpf.Fakes
         /// </summary>
         protected override void OnPreviewMouseUp(System.Windows.Input.MouseButtonEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if (@__testing__IStubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseUp);
-                @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs>(base.OnPreviewMouseUp);
+                observer.Enter(typeof(System.Windows.UIElement), observed, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewMouseUpMouseButtonEventArgs;
-            if ((@__testing__delegateInstance != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> replacement = StubBarSeriesBase<T>.OnPreviewMouseUpMouseButtonEventArgs;
+            if ((replacement != null))
             {
-                @__testing__delegateInstance(e);
+                replacement(e);
                 return;
             }
             if ((this.___callBase == true))
@@ -91,16 +91,16 @@ namespace OxyPlot.Wpf.Fakes
         /// </summary>
         protected override void OnPreviewMouseWheel(System.Windows.Input.MouseWheelEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if (@__testing__IStubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs>(base.OnPreviewMouseWheel);
-                @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs>(base.OnPreviewMouseWheel);
+                observer.Enter(typeof(System.Windows.UIElement), observed, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewMouseWheelMouseWheelEventArgs;
-            if ((@__testing__delegateInstance != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> replacement = StubBarSeriesBase<T>.OnPreviewMouseWheelMouseWheelEventArgs;
+            if ((replacement != null))
             {
-                @__testing__delegateInstance(e);
+                replacement(e);
                 return;
             }
             if ((this.___callBase == true))
@@ -116,16 +116,16 @@ namespace OxyPlot.Wpf.Fakes
         /// </summary>
         protected override void OnPreviewQueryContinueDrag(System.Windows.QueryContinueDragEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if (@__testing__IStubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs>(base.OnPreviewQueryContinueDrag);
-                @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs>(base.OnPreviewQueryContinueDrag);
+                observer.Enter(typeof(System.Windows.UIElement), observed, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewQueryContinueDragQueryContinueDragEventArgs;
-            if ((@__testing__delegateInstance != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs> replacement = StubBarSeriesBase<T>.OnPreviewQueryContinueDragQueryContinueDragEventArgs;
+            if ((replacement != null))
             {
-                @__testing__delegateInstance(e);
+                replacement(e);
                 return;
             }
             if ((this.___callBase == true))
@@ -141,16 +141,16 @@ namespace OxyPlot.Wpf.Fakes
         /// </summary>
         protected override void OnPreviewStylusButtonDown(System.Windows.Input.StylusButtonEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if (@__testing__IStubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs>(base.OnPreviewStylusButtonDown);
-                @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs>(base.OnPreviewStylusButtonDown);
+                observer.Enter(typeof(System.Windows.UIElement), observed, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusButtonDownStylusButtonEventArgs;
-            if ((@__testing__delegateInstance != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> replacement = StubBarSeriesBase<T>.OnPreviewStylusButtonDownStylusButtonEventArgs;
+            if ((replacement != null))
             {
-                @__testing__delegateInstance(e);
+                replacement(e);
                 return;
             }
             if ((this.___callBase == true))
@@ -166,16 +166,16 @@ namespace OxyPlot.Wpf.Fakes
         /// </summary>
         protected override void OnPreviewStylusButtonUp(System.Windows.Input.StylusButtonEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if (@__testing__IStubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs>(base.OnPreviewStylusButtonUp);
-                @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs>(base.OnPreviewStylusButtonUp);
+                observer.Enter(typeof(System.Windows.UIElement), observed, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusButtonUpStylusButtonEventArgs;
-            if ((@__testing__delegateInstance != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> replacement = StubBarSeriesBase<T>.OnPreviewStylusButtonUpStylusButtonEventArgs;
+            if ((replacement != null))
             {
-                @__testing__delegateInstance(e);
+                replacement(e);
                 return;
             }
             if ((this.___callBase == true))
@@ -191,16 +191,16 @@ namespace OxyPlot.Wpf.Fakes
         /// </summary>
         protected override void OnPreviewStylusDown(System.Windows.Input.StylusDownEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if (@__testing__IStubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusDownEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusDownEventArgs>(base.OnPreviewStylusDown);
-                @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusDownEventArgs> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusDownEventArgs>(base.OnPreviewStylusDown);
+                observer.Enter(typeof(System.Windows.UIElement), observed, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusDownEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusDownStylusDownEventArgs;
-            if ((@__testing__delegateInstance != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusDownEventArgs> replacement = StubBarSeriesBase<T>.OnPreviewStylusDownStylusDownEventArgs;
+            if ((replacement != null))
             {
-                @__testing__delegateInstance(e);
+                replacement(e);
                 return;
             }
             if ((this.___callBase == true))
@@ -216,16 +216,16 @@ namespace OxyPlot.Wpf.Fakes
         /// </summary>
         protected override void OnPreviewStylusInAirMove(System.Windows.Input.StylusEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if (@__testing__IStubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(base.OnPreviewStylusInAirMove);
-                @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(base.OnPreviewStylusInAirMove);
+                observer.Enter(typeof(System.Windows.UIElement), observed, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusInAirMoveStylusEventArgs;
-            if ((@__testing__delegateInstance != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> replacement = StubBarSeriesBase<T>.OnPreviewStylusInAirMoveStylusEventArgs;
+            if ((replacement != null))
             {
-                @__testing__delegateInstance(e);
+                replacement(e);
                 return;
             }
             if ((this.___callBase == true))
@@ -241,16 +241,16 @@ namespace OxyPlot.Wpf.Fakes
         /// </summary>
         protected override void OnPreviewStylusInRange(System.Windows.Input.StylusEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if (@__testing__IStubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(base.OnPreviewStylusInRange);
-                @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(base.OnPreviewStylusInRange);
+                observer.Enter(typeof(System.Windows.UIElement), observed, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusInRangeStylusEventArgs;
-            if ((@__testing__delegateInstance != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> replacement = StubBarSeriesBase<T>.OnPreviewStylusInRangeStylusEventArgs;
+            if ((replacement != null))
             {
-                @__testing__delegateInstance(e);
+                replacement(e);
                 return;
             }
             if ((this.___callBase == true))
@@ -266,16 +266,16 @@ namespace OxyPlot.Wpf.Fakes
         /// </summary>
         protected override void OnPreviewStylusMove(System.Windows.Input.StylusEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if (@__testing__IStubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(base.OnPreviewStylusMove);
-                @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(base.OnPreviewStylusMove);
+                observer.Enter(typeof(System.Windows.UIElement), observed, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusMoveStylusEventArgs;
-            if ((@__testing__delegateInstance != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> replacement = StubBarSeriesBase<T>.OnPreviewStylusMoveStylusEventArgs;
+            if ((replacement != null))
             {
-                @__testing__delegateInstance(e);
+                replacement(e);
                 return;
             }
             if ((this.___callBase == true))
@@ -291,16 +291,16 @@ namespace OxyPlot.Wpf.Fakes
         /// </summary>
         protected override void OnPreviewStylusOutOfRange(System.Windows.Input.StylusEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if (@__testing__IStubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(base.OnPreviewStylusOutOfRange);
-                @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(base.OnPreviewStylusOutOfRange);
+                observer.Enter(typeof(System.Windows.UIElement), observed, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusOutOfRangeStylusEventArgs;
-            if ((@__testing__delegateInstance != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> replacement = StubBarSeriesBase<T>.OnPreviewStylusOutOfRangeStylusEventArgs;
+            if ((replacement != null))
             {
-                @__testing__delegateInstance(e);
+                replacement(e);
                 return;
             }
             if ((this.___callBase == true))
@@ -316,16 +316,16 @@ namespace OxyPlot.Wpf.Fakes
         /// </summary>
         protected override void OnPreviewStylusSystemGesture(System.Windows.Input.StylusSystemGestureEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if (@__testing__IStubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusSystemGestureEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusSystemGestureEventArgs>(base.OnPreviewStylusSystemGesture);
-                @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusSystemGestureEventArgs> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusSystemGestureEventArgs>(base.OnPreviewStylusSystemGesture);
+                observer.Enter(typeof(System.Windows.UIElement), observed, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusSystemGestureEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusSystemGestureStylusSystemGestureEventArgs;
-            if ((@__testing__delegateInstance != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusSystemGestureEventArgs> replacement = StubBarSeriesBase<T>.OnPreviewStylusSystemGestureStylusSystemGestureEventArgs;
+            if ((replacement != null))
             {
-                @__testing__delegateInstance(e);
+                replacement(e);
                 return;
             }
             if ((this.___callBase == true))
@@ -341,16 +341,16 @@ namespace OxyPlot.Wpf.Fakes
         /// </summary>
         protected override void OnPreviewStylusUp(System.Windows.Input.StylusEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if (@__testing__IStubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(base.OnPreviewStylusUp);
-                @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(base.OnPreviewStylusUp);
+                observer.Enter(typeof(System.Windows.UIElement), observed, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewStylusUpStylusEventArgs;
-            if ((@__testing__delegateInstance != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> replacement = StubBarSeriesBase<T>.OnPreviewStylusUpStylusEventArgs;
+            if ((replacement != null))
             {
-                @__testing__delegateInstance(e);
+                replacement(e);
                 return;
             }
             if ((this.___callBase == true))
@@ -366,16 +366,16 @@ namespace OxyPlot.Wpf.Fakes
         /// </summary>
         protected override void OnPreviewTextInput(System.Windows.Input.TextCompositionEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if (@__testing__IStubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TextCompositionEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TextCompositionEventArgs>(base.OnPreviewTextInput);
-                @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TextCompositionEventArgs> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TextCompositionEventArgs>(base.OnPreviewTextInput);
+                observer.Enter(typeof(System.Windows.UIElement), observed, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TextCompositionEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewTextInputTextCompositionEventArgs;
-            if ((@__testing__delegateInstance != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TextCompositionEventArgs> replacement = StubBarSeriesBase<T>.OnPreviewTextInputTextCompositionEventArgs;
+            if ((replacement != null))
             {
-                @__testing__delegateInstance(e);
+                replacement(e);
                 return;
             }
             if ((this.___callBase == true))
@@ -391,16 +391,16 @@ namespace OxyPlot.Wpf.Fakes
         /// </summary>
         protected override void OnPreviewTouchDown(System.Windows.Input.TouchEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if (@__testing__IStubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs>(base.OnPreviewTouchDown);
-                @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs>(base.OnPreviewTouchDown);
+                observer.Enter(typeof(System.Windows.UIElement), observed, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewTouchDownTouchEventArgs;
-            if ((@__testing__delegateInstance != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> replacement = StubBarSeriesBase<T>.OnPreviewTouchDownTouchEventArgs;
+            if ((replacement != null))
             {
-                @__testing__delegateInstance(e);
+                replacement(e);
                 return;
             }
             if ((this.___callBase == true))
@@ -416,16 +416,16 @@ namespace OxyPlot.Wpf.Fakes
         /// </summary>
         protected override void OnPreviewTouchMove(System.Windows.Input.TouchEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if (@__testing__IStubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs>(base.OnPreviewTouchMove);
-                @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs>(base.OnPreviewTouchMove);
+                observer.Enter(typeof(System.Windows.UIElement), observed, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewTouchMoveTouchEventArgs;
-            if ((@__testing__delegateInstance != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> replacement = StubBarSeriesBase<T>.OnPreviewTouchMoveTouchEventArgs;
+            if ((replacement != null))
             {
-                @__testing__delegateInstance(e);
+                replacement(e);
                 return;
             }
             if ((this.___callBase == true))
@@ -441,16 +441,16 @@ namespace OxyPlot.Wpf.Fakes
         /// </summary>
         protected override void OnPreviewTouchUp(System.Windows.Input.TouchEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if (@__testing__IStubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs>(base.OnPreviewTouchUp);
-                @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs>(base.OnPreviewTouchUp);
+                observer.Enter(typeof(System.Windows.UIElement), observed, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPreviewTouchUpTouchEventArgs;
-            if ((@__testing__delegateInstance != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> replacement = StubBarSeriesBase<T>.OnPreviewTouchUpTouchEventArgs;
+            if ((replacement != null))
             {
-                @__testing__delegateInstance(e);
+                replacement(e);
                 return;
             }
             if ((this.___callBase == true))
@@ -466,16 +466,16 @@ namespace OxyPlot.Wpf.Fakes
         /// </summary>
         protected override void OnPropertyChanged(System.Windows.DependencyPropertyChangedEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if (@__testing__IStubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnPropertyChanged);
-                @__testing__IStubObserver.Enter(typeof(System.Windows.FrameworkElement), @__testing__value, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnPropertyChanged);
+                observer.Enter(typeof(System.Windows.FrameworkElement), observed, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnPropertyChangedDependencyPropertyChangedEventArgs;
-            if ((@__testing__delegateInstance != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> replacement = StubBarSeriesBase<T>.OnPropertyChangedDependencyPropertyChangedEventArgs;
+            if ((replacement != null))
             {
-                @__testing__delegateInstance(e);
+                replacement(e);
                 return;
             }
             if ((this.___callBase == true))
@@ -491,16 +491,16 @@ namespace OxyPlot.Wpf.Fakes
         /// </summary>
         protected override void OnQueryContinueDrag(System.Windows.QueryContinueDragEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if (@__testing__IStubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs>(base.OnQueryContinueDrag);
-                @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs>(base.OnQueryContinueDrag);
+                observer.Enter(typeof(System.Windows.UIElement), observed, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnQueryContinueDragQueryContinueDragEventArgs;
-            if ((@__testing__delegateInstance != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs> replacement = StubBarSeriesBase<T>.OnQueryContinueDragQueryContinueDragEventArgs;
+            if ((replacement != null))
             {
-                @__testing__delegateInstance(e);
+                replacement(e);
                 return;
             }
             if ((this.___callBase == true))
@@ -516,16 +516,16 @@ namespace OxyPlot.Wpf.Fakes
         /// </summary>
         protected override void OnQueryCursor(System.Windows.Input.QueryCursorEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if (@__testing__IStubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.QueryCursorEventArgs> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.QueryCursorEventArgs>(base.OnQueryCursor);
-                @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.QueryCursorEventArgs> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.QueryCursorEventArgs>(base.OnQueryCursor);
+                observer.Enter(typeof(System.Windows.UIElement), observed, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.QueryCursorEventArgs> @__testing__delegateInstance = StubBarSeriesBase<T>.OnQueryCursorQueryCursorEventArgs;
-            if ((@__testing__delegateInstance != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.QueryCursorEventArgs> replacement = StubBarSeriesBase<T>.OnQueryCursorQueryCursorEventArgs;
+            if ((replacement != null))
             {
-                @__testing__delegateInstance(e);
+                replacement(e);
                 return;
             }
             if ((this.___callBase == true))
@@ -541,16 +541,16 @@ namespace OxyPlot.Wpf.Fakes
         /// </summary>
         protected override void OnRender(System.Windows.Media.DrawingContext drawingContext)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if (@__testing__IStubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Media.DrawingContext> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Media.DrawingContext>(base.OnRender);
-                @__testing__IStubObserver.Enter(typeof(System.Windows.UIElement), @__testing__value, drawingContext);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Media.DrawingContext> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Media.DrawingContext>(base.OnRender);
+                observer.Enter(typeof(System.Windows.UIElement), observed, drawingContext);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Media.DrawingContext> @__testing__delegateInstance = StubBarSeriesBase<T>.OnRenderDrawingContext;
-            if ((@__testing__delegateInstance != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Media.DrawingContext> replacement = StubBarSeriesBase<T>.OnRenderDrawingContext;
+            if ((replacement != null))
             {
-                @__testing__delegateInstance(drawingContext);
+                replacement(drawingContext);
                 return;
             }
             if ((this.___callBase == true))
@@ -566,16 +566,16 @@ namespace OxyPlot.Wpf.Fakes
         /// </summary>
         protected override void OnRenderSizeChanged(System.Windows.SizeChangedInfo sizeInfo)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing__IStubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if (@__testing__IStubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.SizeChangedInfo> @__testing__value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.SizeChangedInfo>(base.OnRenderSizeChanged);
-                @__testing__IStubObserver.Enter(typeof(System.Windows.FrameworkElement), @__testing__value, sizeInfo);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.SizeChangedInfo> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.SizeChangedInfo>(base.OnRenderSizeChanged);
+                observer.Enter(typeof(System.Windows.FrameworkElement), observed, sizeInfo);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.SizeChangedInfo> @__testing__delegateInstance = StubBarSeriesBase<T>.OnRenderSizeChangedSizeChangedInfo;
-            if ((@__testing__delegateInstance != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.SizeChangedInfo> replacement = StubBarSeriesBase<T>.OnRenderSizeChangedSizeChangedInfo;
+            if ((replacement != null))
             {
-                @__testing__delegateInstance(sizeInfo);
+                replacement(sizeInfo);
                 return;
             }
             if ((this.___callBase == true))

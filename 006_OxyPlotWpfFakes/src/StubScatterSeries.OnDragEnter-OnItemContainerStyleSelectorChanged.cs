@@ -25,11 +25,11 @@ protected override void OnDragEnter(System.Windows.DragEventArgs e) {
             if (observer != null) {
                 // The observer gets a delegate bound to the base implementation, so it can run the
                 // original handler without going through this override again.
-                FakesDelegates.Action<System.Windows.DragEventArgs> baseMoldFakesAction5 = new FakesDelegates.Action<System.Windows.DragEventArgs>(base.OnDragEnter);
+                FakesDelegates.Action<System.Windows.DragEventArgs> observed = new FakesDelegates.Action<System.Windows.DragEventArgs>(base.OnDragEnter);
                 // UIElement is passed as the declaring type of this handler. Observers that filter
                 // or report by type see that type, not ScatterSeries. The argument follows the
                 // delegate in the same order the handler received it.
-                observer.Enter(typeof(UIElement), baseMoldFakesAction5, e);
+                observer.Enter(typeof(UIElement), observed, e);
             }
             // The mould field is read into a local once. If a test clears the field between the
             // null check and the call, the call still uses the delegate that passed the check.
@@ -63,8 +63,8 @@ protected override void OnDragLeave(System.Windows.DragEventArgs e) {
             // InstanceBehavior.
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if (observer != null) {
-                FakesDelegates.Action<System.Windows.DragEventArgs> baseMoldFakesAction5 = new FakesDelegates.Action<System.Windows.DragEventArgs>(base.OnDragLeave);
-                observer.Enter(typeof(UIElement), baseMoldFakesAction5, e);
+                FakesDelegates.Action<System.Windows.DragEventArgs> observed = new FakesDelegates.Action<System.Windows.DragEventArgs>(base.OnDragLeave);
+                observer.Enter(typeof(UIElement), observed, e);
             }
             // Read once into a local for the same reason as the drag-enter mould.
             FakesDelegates.Action<System.Windows.DragEventArgs> onDragLeaveDragEventArgs = this.OnDragLeaveDragEventArgs;
@@ -88,8 +88,8 @@ protected override void OnDragOver(System.Windows.DragEventArgs e) {
             // records one entry per call.
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if (observer != null) {
-                FakesDelegates.Action<System.Windows.DragEventArgs> baseMoldFakesAction5 = new FakesDelegates.Action<System.Windows.DragEventArgs>(base.OnDragOver);
-                observer.Enter(typeof(UIElement), baseMoldFakesAction5, e);
+                FakesDelegates.Action<System.Windows.DragEventArgs> observed = new FakesDelegates.Action<System.Windows.DragEventArgs>(base.OnDragOver);
+                observer.Enter(typeof(UIElement), observed, e);
             }
             FakesDelegates.Action<System.Windows.DragEventArgs> onDragOverDragEventArgs = this.OnDragOverDragEventArgs;
             if (onDragOverDragEventArgs!=null) {
@@ -112,8 +112,8 @@ protected override void OnDrop(System.Windows.DragEventArgs e) {
             // the base drop handling does not run.
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if (observer != null) {
-                FakesDelegates.Action<System.Windows.DragEventArgs> baseMoldFakesAction5 = new FakesDelegates.Action<System.Windows.DragEventArgs>(base.OnDrop);
-                observer.Enter(typeof(UIElement), baseMoldFakesAction5, e);
+                FakesDelegates.Action<System.Windows.DragEventArgs> observed = new FakesDelegates.Action<System.Windows.DragEventArgs>(base.OnDrop);
+                observer.Enter(typeof(UIElement), observed, e);
             }
             FakesDelegates.Action<System.Windows.DragEventArgs> onDropDragEventArgs = this.OnDropDragEventArgs;
             if (onDropDragEventArgs!=null) {
@@ -136,8 +136,8 @@ protected override void OnGiveFeedback(System.Windows.GiveFeedbackEventArgs e) {
             // change a mould makes to them is seen by whoever raised the event.
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if (observer != null) {
-                FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs> baseMoldFakesAction5 = new FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs>(base.OnGiveFeedback);
-                observer.Enter(typeof(UIElement), baseMoldFakesAction5, e);
+                FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs> observed = new FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs>(base.OnGiveFeedback);
+                observer.Enter(typeof(UIElement), observed, e);
             }
             FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs> onGiveFeedbackGiveFeedbackEventArgs = this.OnGiveFeedbackGiveFeedbackEventArgs;
             if (onGiveFeedbackGiveFeedbackEventArgs!=null) {
@@ -160,8 +160,8 @@ protected override void OnGotFocus(System.Windows.RoutedEventArgs e) {
             // filtering on UIElement will not match this call.
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if (observer != null) {
-                FakesDelegates.Action<System.Windows.RoutedEventArgs> baseMoldFakesAction5 = new FakesDelegates.Action<System.Windows.RoutedEventArgs>(base.OnGotFocus);
-                observer.Enter(typeof(FrameworkElement), baseMoldFakesAction5, e);
+                FakesDelegates.Action<System.Windows.RoutedEventArgs> observed = new FakesDelegates.Action<System.Windows.RoutedEventArgs>(base.OnGotFocus);
+                observer.Enter(typeof(FrameworkElement), observed, e);
             }
             FakesDelegates.Action<System.Windows.RoutedEventArgs> onGotFocusRoutedEventArgs = this.OnGotFocusRoutedEventArgs;
             if (onGotFocusRoutedEventArgs!=null) {
@@ -184,8 +184,8 @@ protected override void OnGotKeyboardFocus(System.Windows.Input.KeyboardFocusCha
             // sees them depends only on which branch below runs.
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if (observer != null) {
-                FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> baseMoldFakesAction5 = new FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs>(base.OnGotKeyboardFocus);
-                observer.Enter(typeof(UIElement), baseMoldFakesAction5, e);
+                FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> observed = new FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs>(base.OnGotKeyboardFocus);
+                observer.Enter(typeof(UIElement), observed, e);
             }
             FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> onGotKeyboardFocusKeyboardFocusChangedEventArgs = this.OnGotKeyboardFocusKeyboardFocusChangedEventArgs;
             if (onGotKeyboardFocusKeyboardFocusChangedEventArgs!=null) {
@@ -208,8 +208,8 @@ protected override void OnGotMouseCapture(System.Windows.Input.MouseEventArgs e)
             // Setting one has no effect on the other two.
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if (observer != null) {
-                FakesDelegates.Action<System.Windows.Input.MouseEventArgs> baseMoldFakesAction5 = new FakesDelegates.Action<System.Windows.Input.MouseEventArgs>(base.OnGotMouseCapture);
-                observer.Enter(typeof(UIElement), baseMoldFakesAction5, e);
+                FakesDelegates.Action<System.Windows.Input.MouseEventArgs> observed = new FakesDelegates.Action<System.Windows.Input.MouseEventArgs>(base.OnGotMouseCapture);
+                observer.Enter(typeof(UIElement), observed, e);
             }
             FakesDelegates.Action<System.Windows.Input.MouseEventArgs> onGotMouseCaptureMouseEventArgs = this.OnGotMouseCaptureMouseEventArgs;
             if (onGotMouseCaptureMouseEventArgs!=null) {
@@ -231,8 +231,8 @@ protected override void OnGotStylusCapture(System.Windows.Input.StylusEventArgs 
             // Same order as the other handlers. UIElement is again named as the declaring type.
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if (observer != null) {
-                FakesDelegates.Action<System.Windows.Input.StylusEventArgs> baseMoldFakesAction5 = new FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(base.OnGotStylusCapture);
-                observer.Enter(typeof(UIElement), baseMoldFakesAction5, e);
+                FakesDelegates.Action<System.Windows.Input.StylusEventArgs> observed = new FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(base.OnGotStylusCapture);
+                observer.Enter(typeof(UIElement), observed, e);
             }
             FakesDelegates.Action<System.Windows.Input.StylusEventArgs> onGotStylusCaptureStylusEventArgs = this.OnGotStylusCaptureStylusEventArgs;
             if (onGotStylusCaptureStylusEventArgs!=null) {
@@ -255,8 +255,8 @@ protected override void OnGotTouchCapture(System.Windows.Input.TouchEventArgs e)
             // call-base.
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if (observer != null) {
-                FakesDelegates.Action<System.Windows.Input.TouchEventArgs> baseMoldFakesAction5 = new FakesDelegates.Action<System.Windows.Input.TouchEventArgs>(base.OnGotTouchCapture);
-                observer.Enter(typeof(UIElement), baseMoldFakesAction5, e);
+                FakesDelegates.Action<System.Windows.Input.TouchEventArgs> observed = new FakesDelegates.Action<System.Windows.Input.TouchEventArgs>(base.OnGotTouchCapture);
+                observer.Enter(typeof(UIElement), observed, e);
             }
             FakesDelegates.Action<System.Windows.Input.TouchEventArgs> onGotTouchCaptureTouchEventArgs = this.OnGotTouchCaptureTouchEventArgs;
             if (onGotTouchCaptureTouchEventArgs!=null) {
@@ -281,8 +281,8 @@ protected override void OnGroupStyleSelectorChanged(System.Windows.Controls.Grou
             // observer, the mould and the base.
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if (observer != null) {
-                FakesDelegates.Action<System.Windows.Controls.GroupStyleSelector, System.Windows.Controls.GroupStyleSelector> baseMoldFakesAction5 = new FakesDelegates.Action<System.Windows.Controls.GroupStyleSelector, System.Windows.Controls.GroupStyleSelector>(base.OnGroupStyleSelectorChanged);
-                observer.Enter(typeof(ItemsControl), baseMoldFakesAction5, oldGroupStyleSelector, newGroupStyleSelector);
+                FakesDelegates.Action<System.Windows.Controls.GroupStyleSelector, System.Windows.Controls.GroupStyleSelector> observed = new FakesDelegates.Action<System.Windows.Controls.GroupStyleSelector, System.Windows.Controls.GroupStyleSelector>(base.OnGroupStyleSelectorChanged);
+                observer.Enter(typeof(ItemsControl), observed, oldGroupStyleSelector, newGroupStyleSelector);
             }
             // The mould receives both the previous and the new selector. Either can be null when a
             // selector is first set or cleared, so a mould should accept null in both positions.
@@ -310,8 +310,8 @@ protected override void OnInitialized(System.EventArgs e) {
             // a mould that does not call base suppresses that event.
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if (observer != null) {
-                FakesDelegates.Action<System.EventArgs> baseMoldFakesAction5 = new FakesDelegates.Action<System.EventArgs>(base.OnInitialized);
-                observer.Enter(typeof(FrameworkElement), baseMoldFakesAction5, e);
+                FakesDelegates.Action<System.EventArgs> observed = new FakesDelegates.Action<System.EventArgs>(base.OnInitialized);
+                observer.Enter(typeof(FrameworkElement), observed, e);
             }
             FakesDelegates.Action<System.EventArgs> onInitializedEventArgs = this.OnInitializedEventArgs;
             if (onInitializedEventArgs!=null) {
@@ -337,8 +337,8 @@ protected override void OnIsKeyboardFocusWithinChanged(System.Windows.Dependency
             // They are passed through untouched to whichever branch runs.
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if (observer != null) {
-                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> baseMoldFakesAction5 = new FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsKeyboardFocusWithinChanged);
-                observer.Enter(typeof(UIElement), baseMoldFakesAction5, e);
+                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> observed = new FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsKeyboardFocusWithinChanged);
+                observer.Enter(typeof(UIElement), observed, e);
             }
             FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> onIsKeyboardFocusWithinChangedDependencyPropertyChangedEventArgs = this.OnIsKeyboardFocusWithinChangedDependencyPropertyChangedEventArgs;
             if (onIsKeyboardFocusWithinChangedDependencyPropertyChangedEventArgs!=null) {
@@ -362,8 +362,8 @@ protected override void OnIsKeyboardFocusedChanged(System.Windows.DependencyProp
             // test observing focus may need to set both.
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if (observer != null) {
-                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> baseMoldFakesAction5 = new FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsKeyboardFocusedChanged);
-                observer.Enter(typeof(UIElement), baseMoldFakesAction5, e);
+                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> observed = new FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsKeyboardFocusedChanged);
+                observer.Enter(typeof(UIElement), observed, e);
             }
             FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> onIsKeyboardFocusedChangedDependencyPropertyChangedEventArgs = this.OnIsKeyboardFocusedChangedDependencyPropertyChangedEventArgs;
             if (onIsKeyboardFocusedChangedDependencyPropertyChangedEventArgs!=null) {
@@ -387,8 +387,8 @@ protected override void OnIsMouseCaptureWithinChanged(System.Windows.DependencyP
             // Replacing one leaves the other on its own path.
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if (observer != null) {
-                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> baseMoldFakesAction5 = new FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsMouseCaptureWithinChanged);
-                observer.Enter(typeof(UIElement), baseMoldFakesAction5, e);
+                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> observed = new FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsMouseCaptureWithinChanged);
+                observer.Enter(typeof(UIElement), observed, e);
             }
             FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> onIsMouseCaptureWithinChangedDependencyPropertyChangedEventArgs = this.OnIsMouseCaptureWithinChangedDependencyPropertyChangedEventArgs;
             if (onIsMouseCaptureWithinChangedDependencyPropertyChangedEventArgs!=null) {
@@ -411,8 +411,8 @@ protected override void OnIsMouseCapturedChanged(System.Windows.DependencyProper
             // Same order as the other handlers. UIElement is named as the declaring type.
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if (observer != null) {
-                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> baseMoldFakesAction5 = new FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsMouseCapturedChanged);
-                observer.Enter(typeof(UIElement), baseMoldFakesAction5, e);
+                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> observed = new FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsMouseCapturedChanged);
+                observer.Enter(typeof(UIElement), observed, e);
             }
             FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> onIsMouseCapturedChangedDependencyPropertyChangedEventArgs = this.OnIsMouseCapturedChangedDependencyPropertyChangedEventArgs;
             if (onIsMouseCapturedChangedDependencyPropertyChangedEventArgs!=null) {
@@ -436,8 +436,8 @@ protected override void OnIsMouseDirectlyOverChanged(System.Windows.DependencyPr
             // sequence as the other property-change handlers.
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if (observer != null) {
-                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> baseMoldFakesAction5 = new FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsMouseDirectlyOverChanged);
-                observer.Enter(typeof(UIElement), baseMoldFakesAction5, e);
+                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> observed = new FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsMouseDirectlyOverChanged);
+                observer.Enter(typeof(UIElement), observed, e);
             }
             FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> onIsMouseDirectlyOverChangedDependencyPropertyChangedEventArgs = this.OnIsMouseDirectlyOverChangedDependencyPropertyChangedEventArgs;
             if (onIsMouseDirectlyOverChangedDependencyPropertyChangedEventArgs!=null) {
@@ -461,8 +461,8 @@ protected override void OnIsStylusCaptureWithinChanged(System.Windows.Dependency
             // received.
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if (observer != null) {
-                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> baseMoldFakesAction5 = new FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsStylusCaptureWithinChanged);
-                observer.Enter(typeof(UIElement), baseMoldFakesAction5, e);
+                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> observed = new FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsStylusCaptureWithinChanged);
+                observer.Enter(typeof(UIElement), observed, e);
             }
             FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> onIsStylusCaptureWithinChangedDependencyPropertyChangedEventArgs = this.OnIsStylusCaptureWithinChangedDependencyPropertyChangedEventArgs;
             if (onIsStylusCaptureWithinChangedDependencyPropertyChangedEventArgs!=null) {
@@ -485,8 +485,8 @@ protected override void OnIsStylusCapturedChanged(System.Windows.DependencyPrope
             // Same pattern for the stylus captured change, with its own mould field.
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if (observer != null) {
-                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> baseMoldFakesAction5 = new FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsStylusCapturedChanged);
-                observer.Enter(typeof(UIElement), baseMoldFakesAction5, e);
+                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> observed = new FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsStylusCapturedChanged);
+                observer.Enter(typeof(UIElement), observed, e);
             }
             FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> onIsStylusCapturedChangedDependencyPropertyChangedEventArgs = this.OnIsStylusCapturedChangedDependencyPropertyChangedEventArgs;
             if (onIsStylusCapturedChangedDependencyPropertyChangedEventArgs!=null) {
@@ -509,8 +509,8 @@ protected override void OnIsStylusDirectlyOverChanged(System.Windows.DependencyP
             // Same pattern for the stylus directly-over change.
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if (observer != null) {
-                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> baseMoldFakesAction5 = new FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsStylusDirectlyOverChanged);
-                observer.Enter(typeof(UIElement), baseMoldFakesAction5, e);
+                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> observed = new FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsStylusDirectlyOverChanged);
+                observer.Enter(typeof(UIElement), observed, e);
             }
             FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> onIsStylusDirectlyOverChangedDependencyPropertyChangedEventArgs = this.OnIsStylusDirectlyOverChangedDependencyPropertyChangedEventArgs;
             if (onIsStylusDirectlyOverChangedDependencyPropertyChangedEventArgs!=null) {
@@ -534,8 +534,8 @@ protected override void OnItemBindingGroupChanged(System.Windows.Data.BindingGro
             // may be null.
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if (observer != null) {
-                FakesDelegates.Action<System.Windows.Data.BindingGroup, System.Windows.Data.BindingGroup> baseMoldFakesAction5 = new FakesDelegates.Action<System.Windows.Data.BindingGroup, System.Windows.Data.BindingGroup>(base.OnItemBindingGroupChanged);
-                observer.Enter(typeof(ItemsControl), baseMoldFakesAction5, oldItemBindingGroup, newItemBindingGroup);
+                FakesDelegates.Action<System.Windows.Data.BindingGroup, System.Windows.Data.BindingGroup> observed = new FakesDelegates.Action<System.Windows.Data.BindingGroup, System.Windows.Data.BindingGroup>(base.OnItemBindingGroupChanged);
+                observer.Enter(typeof(ItemsControl), observed, oldItemBindingGroup, newItemBindingGroup);
             }
             FakesDelegates.Action<System.Windows.Data.BindingGroup, System.Windows.Data.BindingGroup> onItemBindingGroupChangedBindingGroupBindingGroup = this.OnItemBindingGroupChangedBindingGroupBindingGroup;
             if (onItemBindingGroupChangedBindingGroupBindingGroup!=null) {
@@ -559,8 +559,8 @@ protected override void OnItemContainerStyleChanged(System.Windows.Style oldItem
             // before, and a null new style means it was cleared.
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if (observer != null) {
-                FakesDelegates.Action<System.Windows.Style, System.Windows.Style> baseMoldFakesAction5 = new FakesDelegates.Action<System.Windows.Style, System.Windows.Style>(base.OnItemContainerStyleChanged);
-                observer.Enter(typeof(ItemsControl), baseMoldFakesAction5, oldItemContainerStyle, newItemContainerStyle);
+                FakesDelegates.Action<System.Windows.Style, System.Windows.Style> observed = new FakesDelegates.Action<System.Windows.Style, System.Windows.Style>(base.OnItemContainerStyleChanged);
+                observer.Enter(typeof(ItemsControl), observed, oldItemContainerStyle, newItemContainerStyle);
             }
             // Read once into a local so the delegate that passed the null check is the one
             // invoked.
@@ -586,8 +586,8 @@ protected override void OnItemContainerStyleSelectorChanged(System.Windows.Contr
             // items-control handlers.
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if (observer != null) {
-                FakesDelegates.Action<System.Windows.Controls.StyleSelector, System.Windows.Controls.StyleSelector> baseMoldFakesAction5 = new FakesDelegates.Action<System.Windows.Controls.StyleSelector, System.Windows.Controls.StyleSelector>(base.OnItemContainerStyleSelectorChanged);
-                observer.Enter(typeof(ItemsControl), baseMoldFakesAction5, oldItemContainerStyleSelector, newItemContainerStyleSelector);
+                FakesDelegates.Action<System.Windows.Controls.StyleSelector, System.Windows.Controls.StyleSelector> observed = new FakesDelegates.Action<System.Windows.Controls.StyleSelector, System.Windows.Controls.StyleSelector>(base.OnItemContainerStyleSelectorChanged);
+                observer.Enter(typeof(ItemsControl), observed, oldItemContainerStyleSelector, newItemContainerStyleSelector);
             }
             FakesDelegates.Action<System.Windows.Controls.StyleSelector, System.Windows.Controls.StyleSelector> onItemContainerStyleSelectorChangedStyleSelectorStyleSelector = this.OnItemContainerStyleSelectorChangedStyleSelectorStyleSelector;
             if (onItemContainerStyleSelectorChangedStyleSelectorStyleSelector!=null) {

@@ -35,12 +35,12 @@ namespace OxyPlot.Wpf.Fakes
             // The replacement is read into a local once, so the null check and the call use the
             // same delegate even if the field is reassigned in between. The field name is the
             // method name followed by the parameter type name.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> shim = this.OnMouseLeftButtonDownMouseButtonEventArgs;
-            if ((shim != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> replacement = this.OnMouseLeftButtonDownMouseButtonEventArgs;
+            if ((replacement != null))
             {
                 // A replacement takes priority over ___callBase. When one is set, neither the
                 // original handler nor the default behavior runs.
-                shim(e);
+                replacement(e);
                 return;
             }
             // With no replacement, ___callBase decides whether the original handler runs. When it
@@ -70,10 +70,10 @@ namespace OxyPlot.Wpf.Fakes
             }
             // The replacement field is named OnMouseLeftButtonUpMouseButtonEventArgs. It is
             // checked before ___callBase, so setting both runs only the replacement.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> shim = this.OnMouseLeftButtonUpMouseButtonEventArgs;
-            if ((shim != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> replacement = this.OnMouseLeftButtonUpMouseButtonEventArgs;
+            if ((replacement != null))
             {
-                shim(e);
+                replacement(e);
                 return;
             }
             // The default behavior below is reached only when there is no replacement and
@@ -99,10 +99,10 @@ namespace OxyPlot.Wpf.Fakes
             }
             // The field name includes the parameter type MouseEventArgs, not MouseButtonEventArgs,
             // since move events carry no button.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> shim = this.OnMouseMoveMouseEventArgs;
-            if ((shim != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> replacement = this.OnMouseMoveMouseEventArgs;
+            if ((replacement != null))
             {
-                shim(e);
+                replacement(e);
                 return;
             }
             // The original handler runs only on request; otherwise the event falls through to
@@ -127,10 +127,10 @@ namespace OxyPlot.Wpf.Fakes
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // A null field means "not replaced"; assigning null restores the fallback path.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> shim = this.OnMouseRightButtonDownMouseButtonEventArgs;
-            if ((shim != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> replacement = this.OnMouseRightButtonDownMouseButtonEventArgs;
+            if ((replacement != null))
             {
-                shim(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -154,10 +154,10 @@ namespace OxyPlot.Wpf.Fakes
             }
             // The replacement is copied to a local before the null test, so a field cleared
             // mid-call cannot cause a null invocation.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> shim = this.OnMouseRightButtonUpMouseButtonEventArgs;
-            if ((shim != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> replacement = this.OnMouseRightButtonUpMouseButtonEventArgs;
+            if ((replacement != null))
             {
-                shim(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -179,10 +179,10 @@ namespace OxyPlot.Wpf.Fakes
                 callback = base.OnMouseUp;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> shim = this.OnMouseUpMouseButtonEventArgs;
-            if ((shim != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> replacement = this.OnMouseUpMouseButtonEventArgs;
+            if ((replacement != null))
             {
-                shim(e);
+                replacement(e);
                 return;
             }
             // When ___callBase is false and nothing is replaced, the event is not passed to the
@@ -207,10 +207,10 @@ namespace OxyPlot.Wpf.Fakes
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // Replacement field: OnMouseWheelMouseWheelEventArgs.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseWheelEventArgs> shim = this.OnMouseWheelMouseWheelEventArgs;
-            if ((shim != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseWheelEventArgs> replacement = this.OnMouseWheelMouseWheelEventArgs;
+            if ((replacement != null))
             {
-                shim(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -234,10 +234,10 @@ namespace OxyPlot.Wpf.Fakes
             }
             // One replacement field per drag handler; replacing DragEnter does not affect
             // DragLeave, DragOver or Drop.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> shim = this.OnPreviewDragEnterDragEventArgs;
-            if ((shim != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> replacement = this.OnPreviewDragEnterDragEventArgs;
+            if ((replacement != null))
             {
-                shim(e);
+                replacement(e);
                 return;
             }
             // The original drag-enter handler runs only when ___callBase is set and no replacement
@@ -261,10 +261,10 @@ namespace OxyPlot.Wpf.Fakes
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // Replacement field: OnPreviewDragLeaveDragEventArgs.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> shim = this.OnPreviewDragLeaveDragEventArgs;
-            if ((shim != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> replacement = this.OnPreviewDragLeaveDragEventArgs;
+            if ((replacement != null))
             {
-                shim(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -286,10 +286,10 @@ namespace OxyPlot.Wpf.Fakes
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // Replacement field: OnPreviewDragOverDragEventArgs.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> shim = this.OnPreviewDragOverDragEventArgs;
-            if ((shim != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> replacement = this.OnPreviewDragOverDragEventArgs;
+            if ((replacement != null))
             {
-                shim(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -312,10 +312,10 @@ namespace OxyPlot.Wpf.Fakes
             }
             // Replacement field: OnPreviewDropDragEventArgs. When it is set, the base drop
             // handling is skipped.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> shim = this.OnPreviewDropDragEventArgs;
-            if ((shim != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> replacement = this.OnPreviewDropDragEventArgs;
+            if ((replacement != null))
             {
-                shim(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -338,10 +338,10 @@ namespace OxyPlot.Wpf.Fakes
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // Replacement field: OnPreviewGiveFeedbackGiveFeedbackEventArgs.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.GiveFeedbackEventArgs> shim = this.OnPreviewGiveFeedbackGiveFeedbackEventArgs;
-            if ((shim != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.GiveFeedbackEventArgs> replacement = this.OnPreviewGiveFeedbackGiveFeedbackEventArgs;
+            if ((replacement != null))
             {
-                shim(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -364,10 +364,10 @@ namespace OxyPlot.Wpf.Fakes
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // Replacement field: OnPreviewGotKeyboardFocusKeyboardFocusChangedEventArgs.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> shim = this.OnPreviewGotKeyboardFocusKeyboardFocusChangedEventArgs;
-            if ((shim != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> replacement = this.OnPreviewGotKeyboardFocusKeyboardFocusChangedEventArgs;
+            if ((replacement != null))
             {
-                shim(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -389,10 +389,10 @@ namespace OxyPlot.Wpf.Fakes
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // Replacement field: OnPreviewKeyDownKeyEventArgs.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> shim = this.OnPreviewKeyDownKeyEventArgs;
-            if ((shim != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> replacement = this.OnPreviewKeyDownKeyEventArgs;
+            if ((replacement != null))
             {
-                shim(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -414,10 +414,10 @@ namespace OxyPlot.Wpf.Fakes
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // Replacement field: OnPreviewKeyUpKeyEventArgs.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> shim = this.OnPreviewKeyUpKeyEventArgs;
-            if ((shim != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> replacement = this.OnPreviewKeyUpKeyEventArgs;
+            if ((replacement != null))
             {
-                shim(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -439,10 +439,10 @@ namespace OxyPlot.Wpf.Fakes
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // Replacement field: OnPreviewLostKeyboardFocusKeyboardFocusChangedEventArgs.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> shim = this.OnPreviewLostKeyboardFocusKeyboardFocusChangedEventArgs;
-            if ((shim != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> replacement = this.OnPreviewLostKeyboardFocusKeyboardFocusChangedEventArgs;
+            if ((replacement != null))
             {
-                shim(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -465,10 +465,10 @@ namespace OxyPlot.Wpf.Fakes
                 observer.Enter(typeof(global::System.Windows.Controls.Control), callback, e);
             }
             // Replacement field: OnPreviewMouseDoubleClickMouseButtonEventArgs.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> shim = this.OnPreviewMouseDoubleClickMouseButtonEventArgs;
-            if ((shim != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> replacement = this.OnPreviewMouseDoubleClickMouseButtonEventArgs;
+            if ((replacement != null))
             {
-                shim(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -491,10 +491,10 @@ namespace OxyPlot.Wpf.Fakes
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // Replacement field: OnPreviewMouseDownMouseButtonEventArgs.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> shim = this.OnPreviewMouseDownMouseButtonEventArgs;
-            if ((shim != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> replacement = this.OnPreviewMouseDownMouseButtonEventArgs;
+            if ((replacement != null))
             {
-                shim(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -516,10 +516,10 @@ namespace OxyPlot.Wpf.Fakes
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
             // Replacement field: OnPreviewMouseLeftButtonDownMouseButtonEventArgs.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> shim = this.OnPreviewMouseLeftButtonDownMouseButtonEventArgs;
-            if ((shim != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> replacement = this.OnPreviewMouseLeftButtonDownMouseButtonEventArgs;
+            if ((replacement != null))
             {
-                shim(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -540,10 +540,10 @@ namespace OxyPlot.Wpf.Fakes
                 callback = base.OnPreviewMouseLeftButtonUp;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> shim = this.OnPreviewMouseLeftButtonUpMouseButtonEventArgs;
-            if ((shim != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> replacement = this.OnPreviewMouseLeftButtonUpMouseButtonEventArgs;
+            if ((replacement != null))
             {
-                shim(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -564,10 +564,10 @@ namespace OxyPlot.Wpf.Fakes
                 callback = base.OnPreviewMouseMove;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> shim = this.OnPreviewMouseMoveMouseEventArgs;
-            if ((shim != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> replacement = this.OnPreviewMouseMoveMouseEventArgs;
+            if ((replacement != null))
             {
-                shim(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -588,10 +588,10 @@ namespace OxyPlot.Wpf.Fakes
                 callback = base.OnPreviewMouseRightButtonDown;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> shim = this.OnPreviewMouseRightButtonDownMouseButtonEventArgs;
-            if ((shim != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> replacement = this.OnPreviewMouseRightButtonDownMouseButtonEventArgs;
+            if ((replacement != null))
             {
-                shim(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -612,10 +612,10 @@ namespace OxyPlot.Wpf.Fakes
                 callback = base.OnPreviewMouseRightButtonUp;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> shim = this.OnPreviewMouseRightButtonUpMouseButtonEventArgs;
-            if ((shim != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> replacement = this.OnPreviewMouseRightButtonUpMouseButtonEventArgs;
+            if ((replacement != null))
             {
-                shim(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -636,10 +636,10 @@ namespace OxyPlot.Wpf.Fakes
                 callback = base.OnPreviewMouseUp;
                 observer.Enter(typeof(global::System.Windows.UIElement), callback, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> shim = this.OnPreviewMouseUpMouseButtonEventArgs;
-            if ((shim != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> replacement = this.OnPreviewMouseUpMouseButtonEventArgs;
+            if ((replacement != null))
             {
-                shim(e);
+                replacement(e);
                 return;
             }
             // As in every handler here, the original runs only when ___callBase is set. Otherwise

@@ -17,19 +17,19 @@ namespace OxyPlot.Wpf.Fakes
             // ___callBase is set, and otherwise hands the call to InstanceBehavior. The observer
             // is read once into a local, so the null check and the Enter call use the same
             // instance.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver tmpob = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             // With no observer attached the call is simply not recorded, and the rest of the
             // dispatch is unchanged.
-            if (tmpob != null)
+            if (observer != null)
             {
                 // A delegate created from base.OnPreviewMouseWheel binds non-virtually to the
                 // inherited implementation. An observer that invokes it therefore runs the real
                 // handler instead of re-entering this override and looping.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseWheelEventArgs> fakesTmpDummy0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseWheelEventArgs>(base.OnPreviewMouseWheel);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseWheelEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseWheelEventArgs>(base.OnPreviewMouseWheel);
                 // The observer is told before any stub or base code runs, so the call is recorded
                 // even if the delegate below throws. The type passed is the class that declares
                 // the virtual method, UIElement here, not StubScatterSeries.
-                tmpob.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(fakesTmpDummy0)), ((object)(e)));
+                observer.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             // An assigned delegate takes precedence over ___callBase, so when both are set the
             // base handler never runs.
@@ -57,13 +57,13 @@ namespace OxyPlot.Wpf.Fakes
         ///</summary>
         protected override void OnPreviewQueryContinueDrag(global::System.Windows.QueryContinueDragEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver tmpob = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmpob != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The delegate type carries the same parameter type as the override, so the
                 // observer can replay the call with the recorded argument.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.QueryContinueDragEventArgs> fakesTmpDummy1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.QueryContinueDragEventArgs>(base.OnPreviewQueryContinueDrag);
-                tmpob.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(fakesTmpDummy1)), ((object)(e)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.QueryContinueDragEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.QueryContinueDragEventArgs>(base.OnPreviewQueryContinueDrag);
+                observer.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             // While this delegate is assigned, only the delegate can change e.Action or e.Handled,
             // because no inherited drag logic runs.
@@ -84,14 +84,14 @@ namespace OxyPlot.Wpf.Fakes
         ///</summary>
         protected override void OnPreviewStylusButtonDown(global::System.Windows.Input.StylusButtonEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver tmpob = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmpob != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // Stylus button handlers take StylusButtonEventArgs, not StylusEventArgs. The
                 // delegate name appends the parameter type name, so each handler keeps a distinct
                 // delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusButtonEventArgs> fakesTmpDummy2 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusButtonEventArgs>(base.OnPreviewStylusButtonDown);
-                tmpob.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(fakesTmpDummy2)), ((object)(e)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusButtonEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusButtonEventArgs>(base.OnPreviewStylusButtonDown);
+                observer.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             // Preview and non-preview handlers have separate delegates. Stubbing this one leaves
             // OnStylusButtonDown on its own dispatch path.
@@ -112,11 +112,11 @@ namespace OxyPlot.Wpf.Fakes
         ///</summary>
         protected override void OnPreviewStylusButtonUp(global::System.Windows.Input.StylusButtonEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver tmpob = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmpob != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusButtonEventArgs> fakesTmpDummy3 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusButtonEventArgs>(base.OnPreviewStylusButtonUp);
-                tmpob.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(fakesTmpDummy3)), ((object)(e)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusButtonEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusButtonEventArgs>(base.OnPreviewStylusButtonUp);
+                observer.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             // This is independent of OnPreviewStylusButtonDown; a test that stubs only one of the
             // pair still gets the other through the usual order.
@@ -137,13 +137,13 @@ namespace OxyPlot.Wpf.Fakes
         ///</summary>
         protected override void OnPreviewStylusDown(global::System.Windows.Input.StylusDownEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver tmpob = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmpob != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // StylusDownEventArgs is its own parameter type here, which is why this delegate's
                 // name ends in StylusDownEventArgs rather than StylusEventArgs.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusDownEventArgs> fakesTmpDummy4 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusDownEventArgs>(base.OnPreviewStylusDown);
-                tmpob.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(fakesTmpDummy4)), ((object)(e)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusDownEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusDownEventArgs>(base.OnPreviewStylusDown);
+                observer.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             // If this handler is stubbed without ___callBase, whatever the inherited code would do
             // for a stylus press is skipped, including setting e.Handled.
@@ -164,11 +164,11 @@ namespace OxyPlot.Wpf.Fakes
         ///</summary>
         protected override void OnPreviewStylusInAirMove(global::System.Windows.Input.StylusEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver tmpob = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmpob != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> fakesTmpDummy5 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnPreviewStylusInAirMove);
-                tmpob.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(fakesTmpDummy5)), ((object)(e)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnPreviewStylusInAirMove);
+                observer.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             // The in-air move, range and move handlers all take StylusEventArgs. They are told
             // apart only by method name, so each has its own delegate and its own string for
@@ -190,11 +190,11 @@ namespace OxyPlot.Wpf.Fakes
         ///</summary>
         protected override void OnPreviewStylusInRange(global::System.Windows.Input.StylusEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver tmpob = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmpob != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> fakesTmpDummy6 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnPreviewStylusInRange);
-                tmpob.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(fakesTmpDummy6)), ((object)(e)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnPreviewStylusInRange);
+                observer.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             // Entering range and leaving range are separate overrides. Stubbing one does not stub
             // the other.
@@ -215,11 +215,11 @@ namespace OxyPlot.Wpf.Fakes
         ///</summary>
         protected override void OnPreviewStylusMove(global::System.Windows.Input.StylusEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver tmpob = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmpob != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> fakesTmpDummy7 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnPreviewStylusMove);
-                tmpob.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(fakesTmpDummy7)), ((object)(e)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnPreviewStylusMove);
+                observer.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             if ((OnPreviewStylusMoveStylusEventArgs != null))
             {
@@ -238,11 +238,11 @@ namespace OxyPlot.Wpf.Fakes
         ///</summary>
         protected override void OnPreviewStylusOutOfRange(global::System.Windows.Input.StylusEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver tmpob = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmpob != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> fakesTmpDummy8 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnPreviewStylusOutOfRange);
-                tmpob.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(fakesTmpDummy8)), ((object)(e)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnPreviewStylusOutOfRange);
+                observer.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             if ((OnPreviewStylusOutOfRangeStylusEventArgs != null))
             {
@@ -261,11 +261,11 @@ namespace OxyPlot.Wpf.Fakes
         ///</summary>
         protected override void OnPreviewStylusSystemGesture(global::System.Windows.Input.StylusSystemGestureEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver tmpob = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmpob != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusSystemGestureEventArgs> fakesTmpDummy9 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusSystemGestureEventArgs>(base.OnPreviewStylusSystemGesture);
-                tmpob.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(fakesTmpDummy9)), ((object)(e)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusSystemGestureEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusSystemGestureEventArgs>(base.OnPreviewStylusSystemGesture);
+                observer.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             // The gesture arrives in StylusSystemGestureEventArgs. A stub that does not call base
             // sees the gesture but leaves its inherited handling undone.
@@ -286,11 +286,11 @@ namespace OxyPlot.Wpf.Fakes
         ///</summary>
         protected override void OnPreviewStylusUp(global::System.Windows.Input.StylusEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver tmpob = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmpob != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> fakesTmpDummy10 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnPreviewStylusUp);
-                tmpob.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(fakesTmpDummy10)), ((object)(e)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnPreviewStylusUp);
+                observer.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             if ((OnPreviewStylusUpStylusEventArgs != null))
             {
@@ -309,11 +309,11 @@ namespace OxyPlot.Wpf.Fakes
         ///</summary>
         protected override void OnPreviewTextInput(global::System.Windows.Input.TextCompositionEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver tmpob = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmpob != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TextCompositionEventArgs> fakesTmpDummy11 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TextCompositionEventArgs>(base.OnPreviewTextInput);
-                tmpob.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(fakesTmpDummy11)), ((object)(e)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TextCompositionEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TextCompositionEventArgs>(base.OnPreviewTextInput);
+                observer.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             // Replacing this handler stops the inherited code from seeing the text composition in
             // e. Any handling it would record on e is skipped.
@@ -334,11 +334,11 @@ namespace OxyPlot.Wpf.Fakes
         ///</summary>
         protected override void OnPreviewTouchDown(global::System.Windows.Input.TouchEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver tmpob = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmpob != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> fakesTmpDummy12 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(base.OnPreviewTouchDown);
-                tmpob.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(fakesTmpDummy12)), ((object)(e)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(base.OnPreviewTouchDown);
+                observer.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             // The touch down, move and up handlers all take TouchEventArgs and are stubbed
             // separately. A test that replaces only down and up still sends moves through the
@@ -360,11 +360,11 @@ namespace OxyPlot.Wpf.Fakes
         ///</summary>
         protected override void OnPreviewTouchMove(global::System.Windows.Input.TouchEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver tmpob = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmpob != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> fakesTmpDummy13 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(base.OnPreviewTouchMove);
-                tmpob.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(fakesTmpDummy13)), ((object)(e)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(base.OnPreviewTouchMove);
+                observer.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             if ((OnPreviewTouchMoveTouchEventArgs != null))
             {
@@ -383,11 +383,11 @@ namespace OxyPlot.Wpf.Fakes
         ///</summary>
         protected override void OnPreviewTouchUp(global::System.Windows.Input.TouchEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver tmpob = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmpob != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> fakesTmpDummy14 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(base.OnPreviewTouchUp);
-                tmpob.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(fakesTmpDummy14)), ((object)(e)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(base.OnPreviewTouchUp);
+                observer.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             if ((OnPreviewTouchUpTouchEventArgs != null))
             {
@@ -406,15 +406,15 @@ namespace OxyPlot.Wpf.Fakes
         ///</summary>
         protected override void OnPropertyChanged(global::System.Windows.DependencyPropertyChangedEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver tmpob = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmpob != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // DependencyPropertyChangedEventArgs is a struct. Binding base.OnPropertyChanged
                 // here captures the method only, not this particular event.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> fakesTmpDummy15 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnPropertyChanged);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnPropertyChanged);
                 // Casting e to object boxes a copy, so anything the observer does to the recorded
                 // value never reaches the e that the delegate or base receives below.
-                tmpob.Enter(typeof(global::System.Windows.FrameworkElement), ((global::System.Delegate)(fakesTmpDummy15)), ((object)(e)));
+                observer.Enter(typeof(global::System.Windows.FrameworkElement), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             // This override also runs for property changes made by WPF itself, not only by tests.
             // A delegate set here that does not call the base stops the inherited change handling
@@ -436,13 +436,13 @@ namespace OxyPlot.Wpf.Fakes
         ///</summary>
         protected override void OnQueryContinueDrag(global::System.Windows.QueryContinueDragEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver tmpob = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmpob != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The drag-continue handler mirrors the preview version above but has its own
                 // delegate and its own name string.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.QueryContinueDragEventArgs> fakesTmpDummy16 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.QueryContinueDragEventArgs>(base.OnQueryContinueDrag);
-                tmpob.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(fakesTmpDummy16)), ((object)(e)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.QueryContinueDragEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.QueryContinueDragEventArgs>(base.OnQueryContinueDrag);
+                observer.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             // The drop or cancel decision is carried on e. With a stub in place, e is left as the
             // stub leaves it.
@@ -463,11 +463,11 @@ namespace OxyPlot.Wpf.Fakes
         ///</summary>
         protected override void OnQueryCursor(global::System.Windows.Input.QueryCursorEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver tmpob = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmpob != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.QueryCursorEventArgs> fakesTmpDummy17 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.QueryCursorEventArgs>(base.OnQueryCursor);
-                tmpob.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(fakesTmpDummy17)), ((object)(e)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.QueryCursorEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.QueryCursorEventArgs>(base.OnQueryCursor);
+                observer.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             // The inherited code can set e.Cursor and e.Handled here. A stub without ___callBase
             // must set them itself if the test relies on them.
@@ -488,14 +488,14 @@ namespace OxyPlot.Wpf.Fakes
         ///</summary>
         protected override void OnRender(global::System.Windows.Media.DrawingContext drawingContext)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver tmpob = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmpob != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The DrawingContext passed to OnRender is only usable during this call. An
                 // observer that stores the argument holds a context that cannot be drawn on
                 // afterwards.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Media.DrawingContext> fakesTmpDummy18 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Media.DrawingContext>(base.OnRender);
-                tmpob.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(fakesTmpDummy18)), ((object)(drawingContext)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Media.DrawingContext> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Media.DrawingContext>(base.OnRender);
+                observer.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(observed)), ((object)(drawingContext)));
             }
             // When this delegate is assigned, the inherited drawing for the series does not run,
             // so a test can exercise layout without producing any visuals.
@@ -518,13 +518,13 @@ namespace OxyPlot.Wpf.Fakes
         ///</summary>
         protected override void OnRenderSizeChanged(global::System.Windows.SizeChangedInfo sizeInfo)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver tmpob = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmpob != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // SizeChangedInfo is handed through unchanged, so the observer, the delegate and
                 // the base all see the same old and new sizes.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.SizeChangedInfo> fakesTmpDummy19 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.SizeChangedInfo>(base.OnRenderSizeChanged);
-                tmpob.Enter(typeof(global::System.Windows.FrameworkElement), ((global::System.Delegate)(fakesTmpDummy19)), ((object)(sizeInfo)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.SizeChangedInfo> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.SizeChangedInfo>(base.OnRenderSizeChanged);
+                observer.Enter(typeof(global::System.Windows.FrameworkElement), ((global::System.Delegate)(observed)), ((object)(sizeInfo)));
             }
             // A stub here replaces the inherited reaction to a size change. Anything that code
             // would recompute from the new render size is left undone unless the delegate does it.
@@ -545,15 +545,15 @@ namespace OxyPlot.Wpf.Fakes
         ///</summary>
         protected override void OnStyleChanged(global::System.Windows.Style oldStyle, global::System.Windows.Style newStyle)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver tmpob = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmpob != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The observer receives both styles in declaration order, old then new. The
                 // delegate type takes two Style parameters to match.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Style, global::System.Windows.Style> fakesTmpDummy20 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Style, global::System.Windows.Style>(base.OnStyleChanged);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Style, global::System.Windows.Style> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Style, global::System.Windows.Style>(base.OnStyleChanged);
                 // Either style may be null, for example when a style is first applied or cleared.
                 // Observer code should not assume both are present.
-                tmpob.Enter(typeof(global::System.Windows.FrameworkElement), ((global::System.Delegate)(fakesTmpDummy20)), ((object)(oldStyle)), ((object)(newStyle)));
+                observer.Enter(typeof(global::System.Windows.FrameworkElement), ((global::System.Delegate)(observed)), ((object)(oldStyle)), ((object)(newStyle)));
             }
             // The delegate name ends in StyleStyle because it appends one type name per parameter.
             if ((OnStyleChangedStyleStyle != null))
@@ -573,13 +573,13 @@ namespace OxyPlot.Wpf.Fakes
         ///</summary>
         protected override void OnStylusButtonDown(global::System.Windows.Input.StylusButtonEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver tmpob = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmpob != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // This is the bubbling counterpart of OnPreviewStylusButtonDown. The two delegates
                 // can be set independently.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusButtonEventArgs> fakesTmpDummy21 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusButtonEventArgs>(base.OnStylusButtonDown);
-                tmpob.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(fakesTmpDummy21)), ((object)(e)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusButtonEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusButtonEventArgs>(base.OnStylusButtonDown);
+                observer.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             if ((OnStylusButtonDownStylusButtonEventArgs != null))
             {
@@ -598,11 +598,11 @@ namespace OxyPlot.Wpf.Fakes
         ///</summary>
         protected override void OnStylusButtonUp(global::System.Windows.Input.StylusButtonEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver tmpob = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmpob != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusButtonEventArgs> fakesTmpDummy22 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusButtonEventArgs>(base.OnStylusButtonUp);
-                tmpob.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(fakesTmpDummy22)), ((object)(e)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusButtonEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusButtonEventArgs>(base.OnStylusButtonUp);
+                observer.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             // If only the down handler is stubbed, the matching up event still takes the base or
             // behavior path, so paired state in the inherited code may see an up without a down.
@@ -623,13 +623,13 @@ namespace OxyPlot.Wpf.Fakes
         ///</summary>
         protected override void OnStylusDown(global::System.Windows.Input.StylusDownEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver tmpob = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmpob != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // This shares the StylusDownEventArgs parameter type with OnPreviewStylusDown, but
                 // it has its own delegate, OnStylusDownStylusDownEventArgs.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusDownEventArgs> fakesTmpDummy23 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusDownEventArgs>(base.OnStylusDown);
-                tmpob.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(fakesTmpDummy23)), ((object)(e)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusDownEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusDownEventArgs>(base.OnStylusDown);
+                observer.Enter(typeof(global::System.Windows.UIElement), ((global::System.Delegate)(observed)), ((object)(e)));
             }
             // A stubbed stylus press that skips the base also skips whatever the inherited code
             // does to start stylus interaction with the series.

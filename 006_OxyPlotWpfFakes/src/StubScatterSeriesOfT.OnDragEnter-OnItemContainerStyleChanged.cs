@@ -31,11 +31,11 @@ using Microsoft.QualityTools.Testing.Fakes;
             {
                 // The delegate binds to the base method without virtual dispatch. An observer that
                 // invokes it runs the inherited code and does not re-enter this stub.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>(base.OnDragEnter);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>(base.OnDragEnter);
                 // The call is recorded under UIElement, the declaring type, not under the stub
                 // type. Recording comes before dispatch, so the call is logged even when the
                 // chosen handler throws.
-                observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             // The property is read once into a local, so clearing it between the null check and
             // the call cannot cause a null invocation.
@@ -69,10 +69,10 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>(base.OnDragLeave);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>(base.OnDragLeave);
                 // This is recorded under UIElement like the other drag handlers, so a test looking
                 // for drag-leave calls must match on that type.
-                observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> onDragLeave = this.OnDragLeaveDragEventArgs;
             if (((onDragLeave != null) 
@@ -102,10 +102,10 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>(base.OnDragOver);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>(base.OnDragOver);
                 // The observer gets a delegate to base.OnDragOver, not to this override, so
                 // replaying it does not run the stub's dispatch again.
-                observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> onDragOver = this.OnDragOverDragEventArgs;
             if (((onDragOver != null) 
@@ -133,10 +133,10 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>(base.OnDrop);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>(base.OnDrop);
                 // Drop calls are recorded before the handler runs, so a drop that throws is still
                 // counted.
-                observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> onDrop = this.OnDropDragEventArgs;
             if (((onDrop != null) 
@@ -165,10 +165,10 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.GiveFeedbackEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.GiveFeedbackEventArgs>(base.OnGiveFeedback);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.GiveFeedbackEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.GiveFeedbackEventArgs>(base.OnGiveFeedback);
                 // Feedback calls can come many times during one drag, and each call records its
                 // own entry here.
-                observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.GiveFeedbackEventArgs> onGiveFeedback = this.OnGiveFeedbackGiveFeedbackEventArgs;
             if (((onGiveFeedback != null) 
@@ -197,10 +197,10 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs>(base.OnGotFocus);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs>(base.OnGotFocus);
                 // This is recorded under FrameworkElement rather than UIElement, because the
                 // stubbed override is FrameworkElement's.
-                observer.Enter(typeof(global::System.Windows.FrameworkElement), @__a, e);
+                observer.Enter(typeof(global::System.Windows.FrameworkElement), observed, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs> onGotFocus = this.OnGotFocusRoutedEventArgs;
             if (((onGotFocus != null) 
@@ -228,10 +228,10 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs>(base.OnGotKeyboardFocus);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs>(base.OnGotKeyboardFocus);
                 // Keyboard focus is recorded separately from OnGotFocus, so a test checking one
                 // does not see the other.
-                observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> onGotKeyboardFocus = this.OnGotKeyboardFocusKeyboardFocusChangedEventArgs;
             if (((onGotKeyboardFocus != null) 
@@ -259,10 +259,10 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs>(base.OnGotMouseCapture);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs>(base.OnGotMouseCapture);
                 // Mouse, stylus and touch capture each have their own override and delegate.
                 // Setting one leaves the other two on CallBase or the behavior.
-                observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> onGotMouseCapture = this.OnGotMouseCaptureMouseEventArgs;
             if (((onGotMouseCapture != null) 
@@ -289,10 +289,10 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnGotStylusCapture);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnGotStylusCapture);
                 // This is recorded under UIElement, the type that declares the stylus capture
                 // override.
-                observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> onGotStylusCapture = this.OnGotStylusCaptureStylusEventArgs;
             if (((onGotStylusCapture != null) 
@@ -319,9 +319,9 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(base.OnGotTouchCapture);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(base.OnGotTouchCapture);
                 // Touch capture is recorded before dispatch, like every other member here.
-                observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> onGotTouchCapture = this.OnGotTouchCaptureTouchEventArgs;
             if (((onGotTouchCapture != null) 
@@ -348,10 +348,10 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.GroupStyleSelector, global::System.Windows.Controls.GroupStyleSelector> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.GroupStyleSelector, global::System.Windows.Controls.GroupStyleSelector>(base.OnGroupStyleSelectorChanged);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.GroupStyleSelector, global::System.Windows.Controls.GroupStyleSelector> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.GroupStyleSelector, global::System.Windows.Controls.GroupStyleSelector>(base.OnGroupStyleSelectorChanged);
                 // Both selectors go to the observer in old, new order, the same order the delegate
                 // and base take them.
-                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), @__a, oldGroupStyleSelector, newGroupStyleSelector);
+                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observed, oldGroupStyleSelector, newGroupStyleSelector);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.GroupStyleSelector, global::System.Windows.Controls.GroupStyleSelector> onGroupStyleSelectorChanged = this.OnGroupStyleSelectorChangedGroupStyleSelectorGroupStyleSelector;
             if (((onGroupStyleSelectorChanged != null) 
@@ -380,9 +380,9 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(base.OnInitialized);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(base.OnInitialized);
                 // This is recorded under FrameworkElement, the declaring type of OnInitialized.
-                observer.Enter(typeof(global::System.Windows.FrameworkElement), @__a, e);
+                observer.Enter(typeof(global::System.Windows.FrameworkElement), observed, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> onInitialized = this.OnInitializedEventArgs;
             if (((onInitialized != null) 
@@ -413,9 +413,9 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsKeyboardFocusWithinChanged);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsKeyboardFocusWithinChanged);
                 // This records the focus-within change under UIElement before any handler runs.
-                observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> onIsKeyboardFocusWithinChanged = this.OnIsKeyboardFocusWithinChangedDependencyPropertyChangedEventArgs;
             if (((onIsKeyboardFocusWithinChanged != null) 
@@ -442,8 +442,8 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsKeyboardFocusedChanged);
-                observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsKeyboardFocusedChanged);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> onIsKeyboardFocusedChanged = this.OnIsKeyboardFocusedChangedDependencyPropertyChangedEventArgs;
             if (((onIsKeyboardFocusedChanged != null) 
@@ -472,8 +472,8 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsMouseCaptureWithinChanged);
-                observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsMouseCaptureWithinChanged);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> onIsMouseCaptureWithinChanged = this.OnIsMouseCaptureWithinChangedDependencyPropertyChangedEventArgs;
             if (((onIsMouseCaptureWithinChanged != null) 
@@ -500,8 +500,8 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsMouseCapturedChanged);
-                observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsMouseCapturedChanged);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> onIsMouseCapturedChanged = this.OnIsMouseCapturedChangedDependencyPropertyChangedEventArgs;
             if (((onIsMouseCapturedChanged != null) 
@@ -528,8 +528,8 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsMouseDirectlyOverChanged);
-                observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsMouseDirectlyOverChanged);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> onIsMouseDirectlyOverChanged = this.OnIsMouseDirectlyOverChangedDependencyPropertyChangedEventArgs;
             if (((onIsMouseDirectlyOverChanged != null) 
@@ -556,8 +556,8 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsStylusCaptureWithinChanged);
-                observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsStylusCaptureWithinChanged);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> onIsStylusCaptureWithinChanged = this.OnIsStylusCaptureWithinChangedDependencyPropertyChangedEventArgs;
             if (((onIsStylusCaptureWithinChanged != null) 
@@ -584,8 +584,8 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsStylusCapturedChanged);
-                observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsStylusCapturedChanged);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> onIsStylusCapturedChanged = this.OnIsStylusCapturedChangedDependencyPropertyChangedEventArgs;
             if (((onIsStylusCapturedChanged != null) 
@@ -611,8 +611,8 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsStylusDirectlyOverChanged);
-                observer.Enter(typeof(global::System.Windows.UIElement), @__a, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(base.OnIsStylusDirectlyOverChanged);
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> onIsStylusDirectlyOverChanged = this.OnIsStylusDirectlyOverChangedDependencyPropertyChangedEventArgs;
             if (((onIsStylusDirectlyOverChanged != null) 
@@ -639,10 +639,10 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Data.BindingGroup, global::System.Windows.Data.BindingGroup> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Data.BindingGroup, global::System.Windows.Data.BindingGroup>(base.OnItemBindingGroupChanged);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Data.BindingGroup, global::System.Windows.Data.BindingGroup> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Data.BindingGroup, global::System.Windows.Data.BindingGroup>(base.OnItemBindingGroupChanged);
                 // Old and new binding groups are passed to the observer in that order. Either one
                 // may be null when the group is first set or cleared.
-                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), @__a, oldItemBindingGroup, newItemBindingGroup);
+                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observed, oldItemBindingGroup, newItemBindingGroup);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Data.BindingGroup, global::System.Windows.Data.BindingGroup> onItemBindingGroupChanged = this.OnItemBindingGroupChangedBindingGroupBindingGroup;
             if (((onItemBindingGroupChanged != null) 
@@ -670,9 +670,9 @@ using Microsoft.QualityTools.Testing.Fakes;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Style, global::System.Windows.Style> @__a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Style, global::System.Windows.Style>(base.OnItemContainerStyleChanged);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Style, global::System.Windows.Style> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Style, global::System.Windows.Style>(base.OnItemContainerStyleChanged);
                 // This records old and new container styles under ItemsControl, before dispatch.
-                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), @__a, oldItemContainerStyle, newItemContainerStyle);
+                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observed, oldItemContainerStyle, newItemContainerStyle);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Style, global::System.Windows.Style> onItemContainerStyleChanged = this.OnItemContainerStyleChangedStyleStyle;
             if (((onItemContainerStyleChanged != null) 

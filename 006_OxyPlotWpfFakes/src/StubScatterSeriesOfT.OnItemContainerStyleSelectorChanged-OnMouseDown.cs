@@ -23,24 +23,24 @@ namespace OxyPlot.Wpf.Fakes
                 // This delegate points at the base method and only identifies the call to the
                 // observer; nothing here invokes it. If an observer does invoke it, only the
                 // inherited code runs.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.StyleSelector, global::System.Windows.Controls.StyleSelector> inValue = base.OnItemContainerStyleSelectorChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.StyleSelector, global::System.Windows.Controls.StyleSelector> observed = base.OnItemContainerStyleSelectorChanged;
                 // The observer is told before any replacement or base call runs. A recorded call
                 // therefore does not mean a handler ran, and a call stays recorded even if the
                 // replacement or base then throws. The arguments go through unchanged, nulls
                 // included.
-                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), inValue, oldItemContainerStyleSelector, newItemContainerStyleSelector);
+                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observed, oldItemContainerStyleSelector, newItemContainerStyleSelector);
             }
             // The delegate is copied to a local before the null check. A test that clears it on
             // another thread between the check and the call therefore cannot cause a null
             // reference here.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.StyleSelector, global::System.Windows.Controls.StyleSelector> referenceAssignment = this.OnItemContainerStyleSelectorChangedStyleSelectorStyleSelector;
-            if (referenceAssignment != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.StyleSelector, global::System.Windows.Controls.StyleSelector> replacement = this.OnItemContainerStyleSelectorChangedStyleSelectorStyleSelector;
+            if (replacement != null)
             {
                 // A replacement takes over completely and the base handler is skipped. A delegate
                 // set from outside this class cannot reach base members, so it has no way to chain
                 // to the chart's own handling. To observe a call and still keep the real behavior,
                 // leave the delegate null and set ___callBase.
-                referenceAssignment(oldItemContainerStyleSelector, newItemContainerStyleSelector);
+                replacement(oldItemContainerStyleSelector, newItemContainerStyleSelector);
                 // Without this return, a replaced call would also run the base handler or the
                 // fallback behavior.
                 return;
@@ -68,13 +68,13 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string> inValue = base.OnItemStringFormatChanged;
-                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), inValue, oldItemStringFormat, newItemStringFormat);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string> observed = base.OnItemStringFormatChanged;
+                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observed, oldItemStringFormat, newItemStringFormat);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string> referenceAssignment = this.OnItemStringFormatChangedStringString;
-            if (referenceAssignment != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string> replacement = this.OnItemStringFormatChangedStringString;
+            if (replacement != null)
             {
-                referenceAssignment(oldItemStringFormat, newItemStringFormat);
+                replacement(oldItemStringFormat, newItemStringFormat);
                 return;
             }
             if (this.___callBase)
@@ -94,13 +94,13 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate> inValue = base.OnItemTemplateChanged;
-                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), inValue, oldItemTemplate, newItemTemplate);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate> observed = base.OnItemTemplateChanged;
+                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observed, oldItemTemplate, newItemTemplate);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate> referenceAssignment = this.OnItemTemplateChangedDataTemplateDataTemplate;
-            if (referenceAssignment != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate> replacement = this.OnItemTemplateChangedDataTemplateDataTemplate;
+            if (replacement != null)
             {
-                referenceAssignment(oldItemTemplate, newItemTemplate);
+                replacement(oldItemTemplate, newItemTemplate);
                 return;
             }
             if (this.___callBase)
@@ -116,13 +116,13 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector> inValue = base.OnItemTemplateSelectorChanged;
-                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), inValue, oldItemTemplateSelector, newItemTemplateSelector);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector> observed = base.OnItemTemplateSelectorChanged;
+                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observed, oldItemTemplateSelector, newItemTemplateSelector);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector> referenceAssignment = this.OnItemTemplateSelectorChangedDataTemplateSelectorDataTemplateSelector;
-            if (referenceAssignment != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector> replacement = this.OnItemTemplateSelectorChangedDataTemplateSelectorDataTemplateSelector;
+            if (replacement != null)
             {
-                referenceAssignment(oldItemTemplateSelector, newItemTemplateSelector);
+                replacement(oldItemTemplateSelector, newItemTemplateSelector);
                 return;
             }
             if (this.___callBase)
@@ -143,13 +143,13 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Specialized.NotifyCollectionChangedEventArgs> inValue = base.OnItemsChanged;
-                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), inValue, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Specialized.NotifyCollectionChangedEventArgs> observed = base.OnItemsChanged;
+                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Specialized.NotifyCollectionChangedEventArgs> referenceAssignment = this.OnItemsChangedNotifyCollectionChangedEventArgs;
-            if (referenceAssignment != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Specialized.NotifyCollectionChangedEventArgs> replacement = this.OnItemsChangedNotifyCollectionChangedEventArgs;
+            if (replacement != null)
             {
-                referenceAssignment(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -165,13 +165,13 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ItemsPanelTemplate, global::System.Windows.Controls.ItemsPanelTemplate> inValue = base.OnItemsPanelChanged;
-                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), inValue, oldItemsPanel, newItemsPanel);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ItemsPanelTemplate, global::System.Windows.Controls.ItemsPanelTemplate> observed = base.OnItemsPanelChanged;
+                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observed, oldItemsPanel, newItemsPanel);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ItemsPanelTemplate, global::System.Windows.Controls.ItemsPanelTemplate> referenceAssignment = this.OnItemsPanelChangedItemsPanelTemplateItemsPanelTemplate;
-            if (referenceAssignment != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ItemsPanelTemplate, global::System.Windows.Controls.ItemsPanelTemplate> replacement = this.OnItemsPanelChangedItemsPanelTemplateItemsPanelTemplate;
+            if (replacement != null)
             {
-                referenceAssignment(oldItemsPanel, newItemsPanel);
+                replacement(oldItemsPanel, newItemsPanel);
                 return;
             }
             if (this.___callBase)
@@ -191,16 +191,16 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable, global::System.Collections.IEnumerable> inValue = base.OnItemsSourceChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable, global::System.Collections.IEnumerable> observed = base.OnItemsSourceChanged;
                 // This handler reports OxyPlot.Wpf.Series to the observer, while the neighbouring
                 // item handlers report ItemsControl. An observer that filters by that type has to
                 // allow for the difference.
-                observer.Enter(typeof(global::OxyPlot.Wpf.Series), inValue, oldValue, newValue);
+                observer.Enter(typeof(global::OxyPlot.Wpf.Series), observed, oldValue, newValue);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable, global::System.Collections.IEnumerable> referenceAssignment = this.OnItemsSourceChangedIEnumerableIEnumerable;
-            if (referenceAssignment != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable, global::System.Collections.IEnumerable> replacement = this.OnItemsSourceChangedIEnumerableIEnumerable;
+            if (replacement != null)
             {
-                referenceAssignment(oldValue, newValue);
+                replacement(oldValue, newValue);
                 return;
             }
             if (this.___callBase)
@@ -220,15 +220,15 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> inValue = base.OnKeyDown;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> observed = base.OnKeyDown;
                 // OnKeyDown reports ItemsControl, while OnKeyUp reports UIElement, so type-based
                 // filtering treats the two halves of a key press differently.
-                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), inValue, e);
+                observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> referenceAssignment = this.OnKeyDownKeyEventArgs;
-            if (referenceAssignment != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> replacement = this.OnKeyDownKeyEventArgs;
+            if (replacement != null)
             {
-                referenceAssignment(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -244,13 +244,13 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> inValue = base.OnKeyUp;
-                observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> observed = base.OnKeyUp;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> referenceAssignment = this.OnKeyUpKeyEventArgs;
-            if (referenceAssignment != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> replacement = this.OnKeyUpKeyEventArgs;
+            if (replacement != null)
             {
-                referenceAssignment(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -270,13 +270,13 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs> inValue = base.OnLostFocus;
-                observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs> observed = base.OnLostFocus;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs> referenceAssignment = this.OnLostFocusRoutedEventArgs;
-            if (referenceAssignment != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs> replacement = this.OnLostFocusRoutedEventArgs;
+            if (replacement != null)
             {
-                referenceAssignment(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -292,13 +292,13 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> inValue = base.OnLostKeyboardFocus;
-                observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> observed = base.OnLostKeyboardFocus;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> referenceAssignment = this.OnLostKeyboardFocusKeyboardFocusChangedEventArgs;
-            if (referenceAssignment != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> replacement = this.OnLostKeyboardFocusKeyboardFocusChangedEventArgs;
+            if (replacement != null)
             {
-                referenceAssignment(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -318,13 +318,13 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> inValue = base.OnLostMouseCapture;
-                observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> observed = base.OnLostMouseCapture;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> referenceAssignment = this.OnLostMouseCaptureMouseEventArgs;
-            if (referenceAssignment != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> replacement = this.OnLostMouseCaptureMouseEventArgs;
+            if (replacement != null)
             {
-                referenceAssignment(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -340,13 +340,13 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> inValue = base.OnLostStylusCapture;
-                observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> observed = base.OnLostStylusCapture;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> referenceAssignment = this.OnLostStylusCaptureStylusEventArgs;
-            if (referenceAssignment != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> replacement = this.OnLostStylusCaptureStylusEventArgs;
+            if (replacement != null)
             {
-                referenceAssignment(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -362,13 +362,13 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> inValue = base.OnLostTouchCapture;
-                observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> observed = base.OnLostTouchCapture;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> referenceAssignment = this.OnLostTouchCaptureTouchEventArgs;
-            if (referenceAssignment != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> replacement = this.OnLostTouchCaptureTouchEventArgs;
+            if (replacement != null)
             {
-                referenceAssignment(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -389,13 +389,13 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationBoundaryFeedbackEventArgs> inValue = base.OnManipulationBoundaryFeedback;
-                observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationBoundaryFeedbackEventArgs> observed = base.OnManipulationBoundaryFeedback;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationBoundaryFeedbackEventArgs> referenceAssignment = this.OnManipulationBoundaryFeedbackManipulationBoundaryFeedbackEventArgs;
-            if (referenceAssignment != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationBoundaryFeedbackEventArgs> replacement = this.OnManipulationBoundaryFeedbackManipulationBoundaryFeedbackEventArgs;
+            if (replacement != null)
             {
-                referenceAssignment(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -411,13 +411,13 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationCompletedEventArgs> inValue = base.OnManipulationCompleted;
-                observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationCompletedEventArgs> observed = base.OnManipulationCompleted;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationCompletedEventArgs> referenceAssignment = this.OnManipulationCompletedManipulationCompletedEventArgs;
-            if (referenceAssignment != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationCompletedEventArgs> replacement = this.OnManipulationCompletedManipulationCompletedEventArgs;
+            if (replacement != null)
             {
-                referenceAssignment(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -433,13 +433,13 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationDeltaEventArgs> inValue = base.OnManipulationDelta;
-                observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationDeltaEventArgs> observed = base.OnManipulationDelta;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationDeltaEventArgs> referenceAssignment = this.OnManipulationDeltaManipulationDeltaEventArgs;
-            if (referenceAssignment != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationDeltaEventArgs> replacement = this.OnManipulationDeltaManipulationDeltaEventArgs;
+            if (replacement != null)
             {
-                referenceAssignment(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -455,13 +455,13 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationInertiaStartingEventArgs> inValue = base.OnManipulationInertiaStarting;
-                observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationInertiaStartingEventArgs> observed = base.OnManipulationInertiaStarting;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationInertiaStartingEventArgs> referenceAssignment = this.OnManipulationInertiaStartingManipulationInertiaStartingEventArgs;
-            if (referenceAssignment != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationInertiaStartingEventArgs> replacement = this.OnManipulationInertiaStartingManipulationInertiaStartingEventArgs;
+            if (replacement != null)
             {
-                referenceAssignment(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -477,13 +477,13 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartedEventArgs> inValue = base.OnManipulationStarted;
-                observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartedEventArgs> observed = base.OnManipulationStarted;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartedEventArgs> referenceAssignment = this.OnManipulationStartedManipulationStartedEventArgs;
-            if (referenceAssignment != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartedEventArgs> replacement = this.OnManipulationStartedManipulationStartedEventArgs;
+            if (replacement != null)
             {
-                referenceAssignment(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -499,13 +499,13 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartingEventArgs> inValue = base.OnManipulationStarting;
-                observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartingEventArgs> observed = base.OnManipulationStarting;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartingEventArgs> referenceAssignment = this.OnManipulationStartingManipulationStartingEventArgs;
-            if (referenceAssignment != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.ManipulationStartingEventArgs> replacement = this.OnManipulationStartingManipulationStartingEventArgs;
+            if (replacement != null)
             {
-                referenceAssignment(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -526,13 +526,13 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> inValue = base.OnMouseDoubleClick;
-                observer.Enter(typeof(global::System.Windows.Controls.Control), inValue, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observed = base.OnMouseDoubleClick;
+                observer.Enter(typeof(global::System.Windows.Controls.Control), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> referenceAssignment = this.OnMouseDoubleClickMouseButtonEventArgs;
-            if (referenceAssignment != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> replacement = this.OnMouseDoubleClickMouseButtonEventArgs;
+            if (replacement != null)
             {
-                referenceAssignment(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)
@@ -548,13 +548,13 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> inValue = base.OnMouseDown;
-                observer.Enter(typeof(global::System.Windows.UIElement), inValue, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> observed = base.OnMouseDown;
+                observer.Enter(typeof(global::System.Windows.UIElement), observed, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> referenceAssignment = this.OnMouseDownMouseButtonEventArgs;
-            if (referenceAssignment != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> replacement = this.OnMouseDownMouseButtonEventArgs;
+            if (replacement != null)
             {
-                referenceAssignment(e);
+                replacement(e);
                 return;
             }
             if (this.___callBase)

@@ -32,13 +32,13 @@ namespace OxyPlot.Wpf.Fakes
                 observer.Enter(typeof(global::System.Windows.FrameworkElement), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Style, global::System.Windows.Style>(base.OnStyleChanged), oldStyle, newStyle);
             // The delegate is read into a local once, so a test that clears or replaces the field
             // from another thread cannot make the null check and the call see different values.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Style, global::System.Windows.Style> behaviorOnStyleChanged = this.OnStyleChangedStyleStyle;
-            if (behaviorOnStyleChanged != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Style, global::System.Windows.Style> onStyleChanged = this.OnStyleChangedStyleStyle;
+            if (onStyleChanged != null)
             {
                 // A test-supplied delegate takes priority over CallBase: when both are set, the
                 // real FrameworkElement.OnStyleChanged is not run, so the old and new styles reach
                 // only the test's handler.
-                behaviorOnStyleChanged(oldStyle, newStyle);
+                onStyleChanged(oldStyle, newStyle);
                 // Returning here keeps the delegate, the base call and the instance behavior
                 // mutually exclusive; only one of them ever handles a given call.
                 return;
@@ -64,12 +64,12 @@ namespace OxyPlot.Wpf.Fakes
                 observer.Enter(typeof(global::System.Windows.UIElement), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusButtonEventArgs>(base.OnStylusButtonDown), e);
             // The field name adds the parameter type to the method name, which keeps the name
             // distinct if another overload with the same method name is stubbed.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusButtonEventArgs> behaviorOnStylusButtonDown = this.OnStylusButtonDownStylusButtonEventArgs;
-            if (behaviorOnStylusButtonDown != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusButtonEventArgs> onStylusButtonDown = this.OnStylusButtonDownStylusButtonEventArgs;
+            if (onStylusButtonDown != null)
             {
                 // The event arguments are passed through as received, so a handler that marks them
                 // handled affects routing the same way the real control would.
-                behaviorOnStylusButtonDown(e);
+                onStylusButtonDown(e);
                 return;
             }
             // Without a delegate and without CallBase, the stylus button press neither runs the
@@ -89,10 +89,10 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.UIElement), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusButtonEventArgs>(base.OnStylusButtonUp), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusButtonEventArgs> behaviorOnStylusButtonUp = this.OnStylusButtonUpStylusButtonEventArgs;
-            if (behaviorOnStylusButtonUp != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusButtonEventArgs> onStylusButtonUp = this.OnStylusButtonUpStylusButtonEventArgs;
+            if (onStylusButtonUp != null)
             {
-                behaviorOnStylusButtonUp(e);
+                onStylusButtonUp(e);
                 return;
             }
             if (this.___callBase)
@@ -110,10 +110,10 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.UIElement), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusDownEventArgs>(base.OnStylusDown), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusDownEventArgs> behaviorOnStylusDown = this.OnStylusDownStylusDownEventArgs;
-            if (behaviorOnStylusDown != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusDownEventArgs> onStylusDown = this.OnStylusDownStylusDownEventArgs;
+            if (onStylusDown != null)
             {
-                behaviorOnStylusDown(e);
+                onStylusDown(e);
                 return;
             }
             // Setting CallBase makes an unstubbed stylus down run the real UIElement handling,
@@ -133,10 +133,10 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.UIElement), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnStylusEnter), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> behaviorOnStylusEnter = this.OnStylusEnterStylusEventArgs;
-            if (behaviorOnStylusEnter != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> onStylusEnter = this.OnStylusEnterStylusEventArgs;
+            if (onStylusEnter != null)
             {
-                behaviorOnStylusEnter(e);
+                onStylusEnter(e);
                 return;
             }
             if (this.___callBase)
@@ -154,10 +154,10 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.UIElement), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnStylusInAirMove), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> behaviorOnStylusInAirMove = this.OnStylusInAirMoveStylusEventArgs;
-            if (behaviorOnStylusInAirMove != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> onStylusInAirMove = this.OnStylusInAirMoveStylusEventArgs;
+            if (onStylusInAirMove != null)
             {
-                behaviorOnStylusInAirMove(e);
+                onStylusInAirMove(e);
                 return;
             }
             if (this.___callBase)
@@ -175,10 +175,10 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.UIElement), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnStylusInRange), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> behaviorOnStylusInRange = this.OnStylusInRangeStylusEventArgs;
-            if (behaviorOnStylusInRange != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> onStylusInRange = this.OnStylusInRangeStylusEventArgs;
+            if (onStylusInRange != null)
             {
-                behaviorOnStylusInRange(e);
+                onStylusInRange(e);
                 return;
             }
             if (this.___callBase)
@@ -196,10 +196,10 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.UIElement), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnStylusLeave), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> behaviorOnStylusLeave = this.OnStylusLeaveStylusEventArgs;
-            if (behaviorOnStylusLeave != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> onStylusLeave = this.OnStylusLeaveStylusEventArgs;
+            if (onStylusLeave != null)
             {
-                behaviorOnStylusLeave(e);
+                onStylusLeave(e);
                 return;
             }
             if (this.___callBase)
@@ -217,10 +217,10 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.UIElement), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnStylusMove), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> behaviorOnStylusMove = this.OnStylusMoveStylusEventArgs;
-            if (behaviorOnStylusMove != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> onStylusMove = this.OnStylusMoveStylusEventArgs;
+            if (onStylusMove != null)
             {
-                behaviorOnStylusMove(e);
+                onStylusMove(e);
                 return;
             }
             if (this.___callBase)
@@ -238,10 +238,10 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.UIElement), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnStylusOutOfRange), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> behaviorOnStylusOutOfRange = this.OnStylusOutOfRangeStylusEventArgs;
-            if (behaviorOnStylusOutOfRange != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> onStylusOutOfRange = this.OnStylusOutOfRangeStylusEventArgs;
+            if (onStylusOutOfRange != null)
             {
-                behaviorOnStylusOutOfRange(e);
+                onStylusOutOfRange(e);
                 return;
             }
             if (this.___callBase)
@@ -259,10 +259,10 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.UIElement), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusSystemGestureEventArgs>(base.OnStylusSystemGesture), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusSystemGestureEventArgs> behaviorOnStylusSystemGesture = this.OnStylusSystemGestureStylusSystemGestureEventArgs;
-            if (behaviorOnStylusSystemGesture != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusSystemGestureEventArgs> onStylusSystemGesture = this.OnStylusSystemGestureStylusSystemGestureEventArgs;
+            if (onStylusSystemGesture != null)
             {
-                behaviorOnStylusSystemGesture(e);
+                onStylusSystemGesture(e);
                 return;
             }
             if (this.___callBase)
@@ -280,10 +280,10 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.UIElement), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(base.OnStylusUp), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> behaviorOnStylusUp = this.OnStylusUpStylusEventArgs;
-            if (behaviorOnStylusUp != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs> onStylusUp = this.OnStylusUpStylusEventArgs;
+            if (onStylusUp != null)
             {
-                behaviorOnStylusUp(e);
+                onStylusUp(e);
                 return;
             }
             if (this.___callBase)
@@ -301,13 +301,13 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.Controls.Control), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ControlTemplate, global::System.Windows.Controls.ControlTemplate>(base.OnTemplateChanged), oldTemplate, newTemplate);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ControlTemplate, global::System.Windows.Controls.ControlTemplate> behaviorOnTemplateChanged = this.OnTemplateChangedControlTemplateControlTemplate;
-            if (behaviorOnTemplateChanged != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ControlTemplate, global::System.Windows.Controls.ControlTemplate> onTemplateChanged = this.OnTemplateChangedControlTemplateControlTemplate;
+            if (onTemplateChanged != null)
             {
                 // A delegate here receives both the old and the new template; either may be null
                 // when a template is first set or cleared, and the stub passes them on without
                 // checks.
-                behaviorOnTemplateChanged(oldTemplate, newTemplate);
+                onTemplateChanged(oldTemplate, newTemplate);
                 return;
             }
             if (this.___callBase)
@@ -327,12 +327,12 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.Controls.ItemsControl), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TextCompositionEventArgs>(base.OnTextInput), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TextCompositionEventArgs> behaviorOnTextInput = this.OnTextInputTextCompositionEventArgs;
-            if (behaviorOnTextInput != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TextCompositionEventArgs> onTextInput = this.OnTextInputTextCompositionEventArgs;
+            if (onTextInput != null)
             {
                 // A text-input delegate replaces the real handling completely; the base method is
                 // not also called.
-                behaviorOnTextInput(e);
+                onTextInput(e);
                 return;
             }
             if (this.___callBase)
@@ -350,10 +350,10 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.FrameworkElement), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ToolTipEventArgs>(base.OnToolTipClosing), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ToolTipEventArgs> behaviorOnToolTipClosing = this.OnToolTipClosingToolTipEventArgs;
-            if (behaviorOnToolTipClosing != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ToolTipEventArgs> onToolTipClosing = this.OnToolTipClosingToolTipEventArgs;
+            if (onToolTipClosing != null)
             {
-                behaviorOnToolTipClosing(e);
+                onToolTipClosing(e);
                 return;
             }
             // With CallBase set, tooltip closing runs the real FrameworkElement behavior, so the
@@ -373,12 +373,12 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.FrameworkElement), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ToolTipEventArgs>(base.OnToolTipOpening), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ToolTipEventArgs> behaviorOnToolTipOpening = this.OnToolTipOpeningToolTipEventArgs;
-            if (behaviorOnToolTipOpening != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ToolTipEventArgs> onToolTipOpening = this.OnToolTipOpeningToolTipEventArgs;
+            if (onToolTipOpening != null)
             {
                 // The handler receives the same ToolTipEventArgs instance, so setting Handled on
                 // it affects whether the tooltip opens.
-                behaviorOnToolTipOpening(e);
+                onToolTipOpening(e);
                 return;
             }
             if (this.___callBase)
@@ -396,10 +396,10 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.UIElement), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(base.OnTouchDown), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> behaviorOnTouchDown = this.OnTouchDownTouchEventArgs;
-            if (behaviorOnTouchDown != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> onTouchDown = this.OnTouchDownTouchEventArgs;
+            if (onTouchDown != null)
             {
-                behaviorOnTouchDown(e);
+                onTouchDown(e);
                 return;
             }
             // Without CallBase, an unstubbed touch down goes to the instance behavior instead of
@@ -419,10 +419,10 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.UIElement), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(base.OnTouchEnter), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> behaviorOnTouchEnter = this.OnTouchEnterTouchEventArgs;
-            if (behaviorOnTouchEnter != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> onTouchEnter = this.OnTouchEnterTouchEventArgs;
+            if (onTouchEnter != null)
             {
-                behaviorOnTouchEnter(e);
+                onTouchEnter(e);
                 return;
             }
             if (this.___callBase)
@@ -440,10 +440,10 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.UIElement), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(base.OnTouchLeave), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> behaviorOnTouchLeave = this.OnTouchLeaveTouchEventArgs;
-            if (behaviorOnTouchLeave != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> onTouchLeave = this.OnTouchLeaveTouchEventArgs;
+            if (onTouchLeave != null)
             {
-                behaviorOnTouchLeave(e);
+                onTouchLeave(e);
                 return;
             }
             if (this.___callBase)
@@ -461,10 +461,10 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.UIElement), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(base.OnTouchMove), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> behaviorOnTouchMove = this.OnTouchMoveTouchEventArgs;
-            if (behaviorOnTouchMove != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> onTouchMove = this.OnTouchMoveTouchEventArgs;
+            if (onTouchMove != null)
             {
-                behaviorOnTouchMove(e);
+                onTouchMove(e);
                 return;
             }
             if (this.___callBase)
@@ -482,10 +482,10 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.UIElement), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(base.OnTouchUp), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> behaviorOnTouchUp = this.OnTouchUpTouchEventArgs;
-            if (behaviorOnTouchUp != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> onTouchUp = this.OnTouchUpTouchEventArgs;
+            if (onTouchUp != null)
             {
-                behaviorOnTouchUp(e);
+                onTouchUp(e);
                 return;
             }
             if (this.___callBase)
@@ -503,12 +503,12 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.Media.Visual), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyObject, global::System.Windows.DependencyObject>(base.OnVisualChildrenChanged), visualAdded, visualRemoved);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyObject, global::System.Windows.DependencyObject> behaviorOnVisualChildrenChanged = this.OnVisualChildrenChangedDependencyObjectDependencyObject;
-            if (behaviorOnVisualChildrenChanged != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyObject, global::System.Windows.DependencyObject> onVisualChildrenChanged = this.OnVisualChildrenChangedDependencyObjectDependencyObject;
+            if (onVisualChildrenChanged != null)
             {
                 // Either argument may be null, since a change can add a child without removing one
                 // or remove one without adding one; the values reach the handler unchanged.
-                behaviorOnVisualChildrenChanged(visualAdded, visualRemoved);
+                onVisualChildrenChanged(visualAdded, visualRemoved);
                 return;
             }
             if (this.___callBase)
@@ -528,12 +528,12 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.FrameworkElement), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyObject>(base.OnVisualParentChanged), oldParent);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyObject> behaviorOnVisualParentChanged = this.OnVisualParentChangedDependencyObject;
-            if (behaviorOnVisualParentChanged != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyObject> onVisualParentChanged = this.OnVisualParentChangedDependencyObject;
+            if (onVisualParentChanged != null)
             {
                 // The old parent is passed as received and may be null when the element first gets
                 // a parent.
-                behaviorOnVisualParentChanged(oldParent);
+                onVisualParentChanged(oldParent);
                 return;
             }
             if (this.___callBase)
@@ -551,12 +551,12 @@ namespace OxyPlot.Wpf.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.FrameworkElement), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement>(base.ParentLayoutInvalidated), child);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement> behaviorParentLayoutInvalidated = this.ParentLayoutInvalidatedUIElement;
-            if (behaviorParentLayoutInvalidated != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement> parentLayoutInvalidated = this.ParentLayoutInvalidatedUIElement;
+            if (parentLayoutInvalidated != null)
             {
                 // A delegate here replaces the real layout response; a test that still needs
                 // layout to update must call the base logic itself or use CallBase instead.
-                behaviorParentLayoutInvalidated(child);
+                parentLayoutInvalidated(child);
                 return;
             }
             if (this.___callBase)
