@@ -106,7 +106,7 @@ namespace CalculationCore
 
             // Inverts GetEnthalpy. 2.5005e6 J/kg is the latent heat at 0 °C, so enthalpy is in
             // J/kg.
-            return (enthalpy - cpl * temperature) / (2.5005e6 + cpd * temperature);
+            return (enthalpy - cpl * temperature) / (UniversalConstants.R0Water + cpd * temperature);
         }
 
         /// <summary>
@@ -122,7 +122,7 @@ namespace CalculationCore
 
             // h = cp_air*t + x*(r0 + cp_vapour*t), in J/kg. At 20 °C with x = 0.01 this is about
             // 45.5 kJ/kg.
-            return cpl * temperature + absHumidity * (2.5005e6 + cpd * temperature);
+            return cpl * temperature + absHumidity * (UniversalConstants.R0Water + cpd * temperature);
         }
 
         /// <summary>
@@ -153,7 +153,7 @@ namespace CalculationCore
             var kelvin = Converter.CelsiusToKelvin(celsius);
             var m = Air.MolecularMass;
 
-            return 101325.0 * System.Math.Exp(-m * 9.81 * seaLevel / 8314.41 / kelvin);
+            return 101325.0 * System.Math.Exp(-m * UniversalConstants.G * seaLevel / UniversalConstants.R / kelvin);
         }
 
         /// <summary>
@@ -269,7 +269,7 @@ namespace CalculationCore
                 // Solves h = cpl*t + x*(r0 + cpd*t) for t, with cp taken at the previous guess.
                 // This is a fixed-point iteration with no iteration cap; it stops once successive
                 // guesses differ by less than 0.005 K.
-                ratio = (enthalpy - absoluteHumdity * 2.5005e6) / (temp2 + temp3 * absoluteHumdity);
+                ratio = (enthalpy - absoluteHumdity * UniversalConstants.R0Water) / (temp2 + temp3 * absoluteHumdity);
             }
             while (System.Math.Abs(ratio - temp1) >= 0.005);
 
