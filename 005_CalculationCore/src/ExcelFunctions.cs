@@ -8,9 +8,7 @@ namespace CalculationCore
         {
             var d = Math.Pow(10, digits);
             // Rounds away from minus infinity. Example: RoundUp(1.231, 2) gives 1.24.
-            var tmp2 = Math.Ceiling(number * d) / d;
-
-            return tmp2;
+            return Math.Ceiling(number * d) / d;
         }
 
         public static double RoundDown(double number, int digits)
