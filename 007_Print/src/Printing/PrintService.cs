@@ -20,10 +20,10 @@ namespace Printing
             // cancelling or closing does nothing.
             if(dialog.ShowDialog()==true)
             {
-                dialog.PrintQueue.DefaultPrintTicket.PageOrientation = ((System.Printing.PageOrientation?)Settings.Orientation);
+                dialog.PrintQueue.DefaultPrintTicket.PageOrientation = Settings.Orientation;
 
                 var printTicket = dialog.PrintTicket;
-                printTicket.PageOrientation = ((System.Printing.PageOrientation?)Settings.Orientation);
+                printTicket.PageOrientation = Settings.Orientation;
                 // No matching size leaves it null; several matches throw, and nothing here catches
                 // that.
                 printTicket.PageMediaSize = dialog.PrintQueue.GetPrintCapabilities().PageMediaSizeCapability
