@@ -56,7 +56,6 @@ namespace Tests.CalculationCore
             // Below that point the mixture is frozen and has no properties.
             glycol.Temperature = -20;
             Assert.True(double.IsNaN(glycol.Density));
-            glycol.Temperature = 20;
 
             // A share outside 0..50 is ignored.
             glycol.Part = 60;
