@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace Climate.Core
 {
-    public class MeteoConditions
+    public class MeteoConditions : INotifyPropertyChanged
     {
         public event PropertyChangedEventHandler PropertyChanged;
 

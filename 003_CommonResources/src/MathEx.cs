@@ -51,7 +51,7 @@ namespace CommonResources
             // Subtracts half a unit, then rounds. Example with digits 2: 1.239 becomes 1.234, then
             // 1.23. The decimal Math.Round accepts digits from 0 to 28 only.
             double factor = double.Parse("5E-" + (digits + 1), System.Globalization.NumberStyles.AllowExponent); 
-            double tmp = (double)Math.Round((decimal)(Math.Abs(number) - factor), digits, MidpointRounding.AwayFromZero);
+            double tmp = (double)Math.Round((decimal)Math.Max(0, Math.Abs(number) - factor), digits, MidpointRounding.AwayFromZero);
             return number < 0 ? -tmp : tmp;
         }
 

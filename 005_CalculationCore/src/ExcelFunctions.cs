@@ -6,9 +6,10 @@ namespace CalculationCore
     {
         public static double RoundUp(double number, int digits)
         {
-            var d = Math.Pow(10, digits);
-            // Rounds away from minus infinity. Example: RoundUp(1.231, 2) gives 1.24.
-            return Math.Ceiling(number * d) / d;
+            var d = (decimal)Math.Pow(10, digits);
+            // Rounds away from minus infinity. Example: RoundUp(1.231, 2) gives 1.24. The decimal
+            // product keeps 1.1 * 100 at 110, where the double product rounds up to 111.
+            return (double)(Math.Ceiling((decimal)number * d) / d);
         }
 
         public static double RoundDown(double number, int digits)
@@ -16,7 +17,7 @@ namespace CalculationCore
             double delta = double.Parse("5E-" + (digits + 1).ToString(), System.Globalization.NumberStyles.AllowExponent);
             // The decimal cast avoids binary rounding artefacts and throws OverflowException for
             // magnitudes beyond decimal's range.
-            double result = (double)Math.Round((decimal)(Math.Abs(number) - delta), digits, MidpointRounding.AwayFromZero);
+            double result = (double)Math.Round((decimal)Math.Max(0, Math.Abs(number) - delta), digits, MidpointRounding.AwayFromZero);
             return number < 0 ? -result : result;
         }
 

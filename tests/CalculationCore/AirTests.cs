@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 
 using CalculationCore;
 
@@ -29,7 +30,8 @@ namespace Tests.CalculationCore
             var changed = new List<string>();
             Assert.Equal(101325, conditions.AtmosphericPressure, 0.5);
 
-            conditions.PropertyChanged += (o, e) => changed.Add(e.PropertyName);
+            // A binding subscribes through the interface.
+            ((INotifyPropertyChanged)conditions).PropertyChanged += (o, e) => changed.Add(e.PropertyName);
             conditions.Altitude = 1000;
 
             Assert.Equal(89875, conditions.AtmosphericPressure, 150.0);

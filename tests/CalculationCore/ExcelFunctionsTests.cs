@@ -11,8 +11,10 @@ namespace Tests.CalculationCore
         public void RoundingFollowsTheSpreadsheet()
         {
             Assert.Equal(1.24, ExcelFunctions.RoundUp(1.231, 2), 1e-12);
+            Assert.Equal(1.1, ExcelFunctions.RoundUp(1.1, 2), 1e-12);
             Assert.Equal(1.23, ExcelFunctions.RoundDown(1.239, 2), 1e-12);
             Assert.Equal(-1.23, ExcelFunctions.RoundDown(-1.239, 2), 1e-12);
+            Assert.Equal(0, ExcelFunctions.RoundDown(0, 2), 1e-12);
             Assert.Equal(4, ExcelFunctions.Even(3));
             Assert.Equal(-2, ExcelFunctions.Even(-1));
             Assert.Equal(0, ExcelFunctions.Even(0));

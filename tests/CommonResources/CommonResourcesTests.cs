@@ -45,6 +45,7 @@ namespace Tests.CommonResources
             Assert.Equal(1300, MathEx.RoundUp(1234.5, -2), 1e-9);
             Assert.Equal(1.23, MathEx.RoundDown(1.239, 2), 1e-12);
             Assert.Equal(-1.23, MathEx.RoundDown(-1.239, 2), 1e-12);
+            Assert.Equal(0, MathEx.RoundDown(0, 2), 1e-12);
             Assert.Equal(-4, MathEx.Even(-3.1));
             Assert.Equal(5, MathEx.Odd(3.1));
             Assert.Equal(-3, MathEx.Odd(-2));
